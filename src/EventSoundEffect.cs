@@ -24,7 +24,7 @@ namespace Plus4GameEditor
         /// <summary>
         /// Neither value is checked, so a null name shows as an empty entry.
         /// </summary>
-        public EventSoundEffect(string name, int effectNum) 
+        public EventSoundEffect(string name, int effectNum = 0) 
         {
             _name = name;
             _effectNum = effectNum;

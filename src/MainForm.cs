@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Plus4GameEditor
+{
+    /// <summary>
+    /// The main window: one tab for each editor, all working on the same game data.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        private GameData _gameData;
+        private LevelEditor _levelEditor;
+        private MapEditor _mapEditor;
+        private ShapeEditor _shapeEditor;
+        private MiscEditor _miscEditor;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            Utils.Init(this);
+
+            _gameData = CreateNewGameData();
+
+            _levelEditor = new LevelEditor(_gameData);
+            _mapEditor = new MapEditor(_gameData);
+            _shapeEditor = new ShapeEditor(_gameData);
+            _miscEditor = new MiscEditor(_gameData);
+
+            AddEditor(tabLevelEditor, _levelEditor);
+            AddEditor(tabMapEditor, _mapEditor);
+            AddEditor(tabShapeEditor, _shapeEditor);
+            AddEditor(tabMiscEditor, _miscEditor);
+        }
+
+        private void AddEditor(TabPage tabPage, Control editor)
+        {
+            editor.Dock = DockStyle.Fill;
+            tabPage.Controls.Add(editor);
+        }
+
+        /// <summary>
+        /// A new project: the default data, plus what the editors read and InitDefaultData leaves
+        /// null: a char type and sub type for every char, 256 tiles, one level and empty lists.
+        /// </summary>
+        private GameData CreateNewGameData()
+        {
+            GameData gameData = new GameData();
+            gameData.InitDefaultData();
+
+            gameData.CharTypes = new List<int>(new int[gameData.CharSet.Count]);
+            gameData.SubTypes = new List<int>(new int[gameData.CharSet.Count]);
+
+            gameData.Tiles = new List<Tile>();
+            for (int i = 0; i < 256; i++)
+            {
+                gameData.Tiles.Add(new Tile());
+            }
+
+            Level level = new Level();
+            level.ID = Guid.NewGuid();
+            level.Name = "New level";
+            gameData.Levels = new List<Level>();
+            gameData.Levels.Add(level);
+
+            gameData.LevelMaps = new List<LevelMap>();
+            gameData.AnimCharSet = new List<List<int>>();
+            gameData.AnimChars = new List<AnimChar>();
+            gameData.RespawnPointChars = new List<byte>();
+
+            return gameData;
+        }
+    }
+}
