@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 
 namespace Plus4GameEditor
 {
@@ -37,6 +39,49 @@ namespace Plus4GameEditor
         {
             editor.Dock = DockStyle.Fill;
             tabPage.Controls.Add(editor);
+        }
+
+        /// <summary>
+        /// Switches every editor to gameData.
+        /// </summary>
+        private void SetGameData(GameData gameData)
+        {
+            _gameData = gameData;
+            _levelEditor.SetGameData(gameData);
+            _mapEditor.SetGameData(gameData);
+            _shapeEditor.SetGameData(gameData);
+            _miscEditor.SetGameData(gameData);
+        }
+
+        private void OpenProject(string fileName)
+        {
+            SetGameData(JsonConvert.DeserializeObject<GameData>(File.ReadAllText(fileName)));
+        }
+
+        private void SaveProject(string fileName)
+        {
+            File.WriteAllText(fileName, JsonConvert.SerializeObject(_gameData));
+        }
+
+        private void mnuNew_Click(object sender, EventArgs e)
+        {
+            SetGameData(CreateNewGameData());
+        }
+
+        private void mnuOpen_Click(object sender, EventArgs e)
+        {
+            if (dlgOpenProject.ShowDialog() == DialogResult.OK)
+            {
+                OpenProject(dlgOpenProject.FileName);
+            }
+        }
+
+        private void mnuSave_Click(object sender, EventArgs e)
+        {
+            if (dlgSaveProject.ShowDialog() == DialogResult.OK)
+            {
+                SaveProject(dlgSaveProject.FileName);
+            }
         }
 
         /// <summary>
