@@ -100,6 +100,7 @@ namespace Plus4GameEditor
             this.tabEditors.SelectedIndex = 0;
             this.tabEditors.Size = new System.Drawing.Size(1824, 1040);
             this.tabEditors.TabIndex = 0;
+            this.tabEditors.SelectedIndexChanged += new System.EventHandler(this.tabEditors_SelectedIndexChanged);
             // 
             // tabLevelEditor
             // 

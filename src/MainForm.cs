@@ -33,6 +33,8 @@ namespace Plus4GameEditor
             AddEditor(tabMapEditor, _mapEditor);
             AddEditor(tabShapeEditor, _shapeEditor);
             AddEditor(tabMiscEditor, _miscEditor);
+
+            _mapEditor.LevelSelected += mapEditor_LevelSelected;
         }
 
         private void AddEditor(TabPage tabPage, Control editor)
@@ -47,10 +49,40 @@ namespace Plus4GameEditor
         private void SetGameData(GameData gameData)
         {
             _gameData = gameData;
+            CreateLevelScreenShots();
             _levelEditor.SetGameData(gameData);
             _mapEditor.SetGameData(gameData);
             _shapeEditor.SetGameData(gameData);
             _miscEditor.SetGameData(gameData);
+        }
+
+        /// <summary>
+        /// The map editor draws each placed level with its screenshot.
+        /// </summary>
+        private void CreateLevelScreenShots()
+        {
+            foreach (Level level in _gameData.Levels)
+            {
+                level.CreateScreenShot(_gameData);
+            }
+        }
+
+        private void tabEditors_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabEditors.SelectedTab == tabMapEditor)
+            {
+                CreateLevelScreenShots();
+                _mapEditor.RefreshControl();
+            }
+        }
+
+        private void mapEditor_LevelSelected(object sender, int levelIndex)
+        {
+            if (levelIndex > -1)
+            {
+                tabEditors.SelectedTab = tabLevelEditor;
+                _levelEditor.SelectLevel(levelIndex);
+            }
         }
 
         private void OpenProject(string fileName)
