@@ -723,6 +723,10 @@ namespace Plus4GameEditor
             {
                 // Removing a level shifts the indexes of all later levels, so the index-based
                 // level maps must be rebuilt from the level IDs right after this.
+                foreach (var levelMap in _gameData.LevelMaps)
+                {
+                    levelMap.Levels2 = levelMap.Levels.Select(column => column.Select(index => index > -1 ? _gameData.Levels[index].ID : Guid.Empty).ToList()).ToList();
+                }
                 _gameData.Levels.RemoveAt(_selectedLevel);
 
                 RepairLevelMaps();
@@ -816,17 +820,44 @@ namespace Plus4GameEditor
         #region Move levels
         private void btnMoveLevelDown_Click(object sender, EventArgs e)
         {
-            
+            Level level = _gameData.Levels[_selectedLevel];
+            _gameData.Levels[_selectedLevel] = _gameData.Levels[_selectedLevel + 1];
+            _gameData.Levels[_selectedLevel + 1] = level;
+            SwapMapLevels(_selectedLevel, _selectedLevel + 1);
+            ListLevels(_selectedLevel + 1);
         }
 
         private void btnMoveLevelUp_Click(object sender, EventArgs e)
         {
-            
+            Level level = _gameData.Levels[_selectedLevel];
+            _gameData.Levels[_selectedLevel] = _gameData.Levels[_selectedLevel - 1];
+            _gameData.Levels[_selectedLevel - 1] = level;
+            SwapMapLevels(_selectedLevel, _selectedLevel - 1);
+            ListLevels(_selectedLevel - 1);
         }
 
+        /// <summary>
+        /// Map cells hold level indexes, so the cells of two swapped levels swap too.
+        /// </summary>
         private void SwapMapLevels(int level1, int level2)
         {
-            
+            foreach (var levelMap in _gameData.LevelMaps)
+            {
+                foreach (var column in levelMap.Levels)
+                {
+                    for (int i = 0; i < column.Count; i++)
+                    {
+                        if (column[i] == level1)
+                        {
+                            column[i] = level2;
+                        }
+                        else if (column[i] == level2)
+                        {
+                            column[i] = level1;
+                        }
+                    }
+                }
+            }
         }
         #endregion
 

@@ -21,7 +21,7 @@ namespace Plus4GameEditor.Tests
         /// <summary>
         /// Selects the cell (col, row) with the mouse, chooses level and presses Set Level.
         /// </summary>
-        private static void SetLevel(MapEditor mapEditor, int col, int row, int level)
+        internal static void SetLevel(MapEditor mapEditor, int col, int row, int level)
         {
             App.Mouse(mapEditor, "picLevelMap_MouseDown", MouseButtons.Left, col * 320 + 5, row * 176 + 5);
             App.Get<ComboBox>(mapEditor, "cmbLevel").SelectedIndex = level;
