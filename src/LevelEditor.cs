@@ -88,15 +88,17 @@ namespace Plus4GameEditor
         private void ShowCharType()
         {
             // CharTypes and SubTypes hold combo positions, not the flag values shown in ItemType;
-            // the Index stored on change must match the item's position in the list.
+            // the Index stored on change must match the item's position in the list. The sub type
+            // is read first, because a changed type resets it to [None].
+            int subType = _gameData.SubTypes[_selectedChar];
             cmbCharTypes.SelectedIndex = _gameData.CharTypes[_selectedChar];
-            cmbSubTypes.SelectedIndex = _gameData.SubTypes[_selectedChar];
+            cmbSubTypes.SelectedIndex = subType;
         }
 
         private void cmbCharTypes_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Clearing and refilling the sub-type list below resets its selection, so the stored
-            // sub type may be overwritten by a later selection event.
+            // The sub-type list is refilled below and starts at [None], so a changed type never
+            // keeps a sub type that was chosen for another type.
             _gameData.CharTypes[_selectedChar] = ((ItemType)cmbCharTypes.SelectedItem).Index;
             picCrumblingFloorCharacters.Refresh();
 
@@ -132,6 +134,7 @@ namespace Plus4GameEditor
                     cmbSubTypes.Items.Add(new ItemType("Main exit", 2, 3));
                     break;
             }
+            cmbSubTypes.SelectedIndex = 0;
 
         }
 

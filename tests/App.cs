@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -79,6 +80,27 @@ namespace Plus4GameEditor.Tests
         public static void Mouse(object owner, string handler, MouseButtons button, int x, int y)
         {
             Call(owner, handler, null, new MouseEventArgs(button, 1, x, y, 0));
+        }
+
+        /// <summary>
+        /// Calls a key handler, such as a control's KeyDown, with keys.
+        /// </summary>
+        public static void Key(object owner, string handler, Keys keys)
+        {
+            Call(owner, handler, null, new KeyEventArgs(keys));
+        }
+
+        /// <summary>
+        /// Calls a paint handler on a new bitmap of the given size and returns the bitmap.
+        /// </summary>
+        public static Bitmap Paint(object owner, string handler, int width, int height)
+        {
+            Bitmap bitmap = new Bitmap(width, height);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                Call(owner, handler, null, new PaintEventArgs(graphics, new Rectangle(0, 0, width, height)));
+            }
+            return bitmap;
         }
 
         /// <summary>

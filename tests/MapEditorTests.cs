@@ -108,10 +108,8 @@ namespace Plus4GameEditor.Tests
                 App.Click(app.MapEditor, "btnNewMap_Click");
                 SetLevel(app.MapEditor, 1, 1, 1);
 
-                using (Bitmap bitmap = new Bitmap(1000, 600))
-                using (Graphics graphics = Graphics.FromImage(bitmap))
+                using (Bitmap bitmap = App.Paint(app.MapEditor, "picLevelMap_Paint", 1000, 600))
                 {
-                    App.Call(app.MapEditor, "picLevelMap_Paint", null, new PaintEventArgs(graphics, new Rectangle(0, 0, 1000, 600)));
                     Assert.Equal(app.GameData.ColorSet[2].RgbColor.ToArgb(), bitmap.GetPixel(320 + 100, 176 + 100).ToArgb());
                     Assert.NotEqual(app.GameData.ColorSet[2].RgbColor.ToArgb(), bitmap.GetPixel(100, 100).ToArgb());
                 }
