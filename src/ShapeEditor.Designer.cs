@@ -114,7 +114,6 @@ namespace Plus4GameEditor
             // 
             // btnNewHeroShape
             // 
-            this.btnNewHeroShape.Enabled = false;
             this.btnNewHeroShape.Location = new System.Drawing.Point(12, 164);
             this.btnNewHeroShape.Name = "btnNewHeroShape";
             this.btnNewHeroShape.Size = new System.Drawing.Size(75, 23);
@@ -199,7 +198,6 @@ namespace Plus4GameEditor
             // 
             // btnNew1x1Shape
             // 
-            this.btnNew1x1Shape.Enabled = false;
             this.btnNew1x1Shape.Location = new System.Drawing.Point(12, 349);
             this.btnNew1x1Shape.Name = "btnNew1x1Shape";
             this.btnNew1x1Shape.Size = new System.Drawing.Size(75, 23);
@@ -253,7 +251,6 @@ namespace Plus4GameEditor
             // 
             // btnNew2x1Shape
             // 
-            this.btnNew2x1Shape.Enabled = false;
             this.btnNew2x1Shape.Location = new System.Drawing.Point(11, 476);
             this.btnNew2x1Shape.Name = "btnNew2x1Shape";
             this.btnNew2x1Shape.Size = new System.Drawing.Size(75, 23);
@@ -275,7 +272,6 @@ namespace Plus4GameEditor
             // 
             // btnCreateNew1x1Bob
             // 
-            this.btnCreateNew1x1Bob.Enabled = false;
             this.btnCreateNew1x1Bob.Location = new System.Drawing.Point(811, 8);
             this.btnCreateNew1x1Bob.Name = "btnCreateNew1x1Bob";
             this.btnCreateNew1x1Bob.Size = new System.Drawing.Size(75, 23);
@@ -286,7 +282,6 @@ namespace Plus4GameEditor
             // 
             // btnDeleteBob
             // 
-            this.btnDeleteBob.Enabled = false;
             this.btnDeleteBob.Location = new System.Drawing.Point(811, 66);
             this.btnDeleteBob.Name = "btnDeleteBob";
             this.btnDeleteBob.Size = new System.Drawing.Size(75, 23);
@@ -297,7 +292,6 @@ namespace Plus4GameEditor
             // 
             // btnAddBobItem
             // 
-            this.btnAddBobItem.Enabled = false;
             this.btnAddBobItem.Location = new System.Drawing.Point(811, 95);
             this.btnAddBobItem.Name = "btnAddBobItem";
             this.btnAddBobItem.Size = new System.Drawing.Size(75, 23);
@@ -308,7 +302,6 @@ namespace Plus4GameEditor
             // 
             // btnCreateNew2x1Bob
             // 
-            this.btnCreateNew2x1Bob.Enabled = false;
             this.btnCreateNew2x1Bob.Location = new System.Drawing.Point(811, 37);
             this.btnCreateNew2x1Bob.Name = "btnCreateNew2x1Bob";
             this.btnCreateNew2x1Bob.Size = new System.Drawing.Size(75, 23);
@@ -329,7 +322,6 @@ namespace Plus4GameEditor
             // 
             // btnAdd1x1HShape
             // 
-            this.btnAdd1x1HShape.Enabled = false;
             this.btnAdd1x1HShape.Location = new System.Drawing.Point(1163, 102);
             this.btnAdd1x1HShape.Name = "btnAdd1x1HShape";
             this.btnAdd1x1HShape.Size = new System.Drawing.Size(75, 23);
@@ -370,7 +362,6 @@ namespace Plus4GameEditor
             // 
             // btnAdd2x1HShape
             // 
-            this.btnAdd2x1HShape.Enabled = false;
             this.btnAdd2x1HShape.Location = new System.Drawing.Point(1162, 238);
             this.btnAdd2x1HShape.Name = "btnAdd2x1HShape";
             this.btnAdd2x1HShape.Size = new System.Drawing.Size(75, 23);
@@ -411,7 +402,6 @@ namespace Plus4GameEditor
             // 
             // btnAdd2x1VShape
             // 
-            this.btnAdd2x1VShape.Enabled = false;
             this.btnAdd2x1VShape.Location = new System.Drawing.Point(1449, 238);
             this.btnAdd2x1VShape.Name = "btnAdd2x1VShape";
             this.btnAdd2x1VShape.Size = new System.Drawing.Size(75, 23);
@@ -452,7 +442,6 @@ namespace Plus4GameEditor
             // 
             // btnAdd1x1VShape
             // 
-            this.btnAdd1x1VShape.Enabled = false;
             this.btnAdd1x1VShape.Location = new System.Drawing.Point(1447, 102);
             this.btnAdd1x1VShape.Name = "btnAdd1x1VShape";
             this.btnAdd1x1VShape.Size = new System.Drawing.Size(75, 23);
@@ -587,7 +576,6 @@ namespace Plus4GameEditor
             this.button6.TabIndex = 38;
             this.button6.Text = "button6";
             this.button6.UseVisualStyleBackColor = true;
-            this.button6.Visible = false;
             this.button6.Click += new System.EventHandler(this.button6_Click);
             // 
             // button8

@@ -41,6 +41,15 @@ namespace Plus4GameEditor.Tests
         public ShapeEditor ShapeEditor => Get<ShapeEditor>(MainForm, "_shapeEditor");
         public MiscEditor MiscEditor => Get<MiscEditor>(MainForm, "_miscEditor");
 
+        /// <summary>
+        /// Shows the editor tab at index: 0 level, 1 map, 2 shape, 3 misc.
+        /// </summary>
+        public void ShowTab(int index)
+        {
+            Get<TabControl>(MainForm, "tabEditors").SelectedIndex = index;
+            Application.DoEvents();
+        }
+
         public void Dispose()
         {
             Application.DoEvents();
@@ -75,6 +84,16 @@ namespace Plus4GameEditor.Tests
         public static void Click(object owner, string handler)
         {
             Call(owner, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Presses a button as a user does; a disabled or hidden button fails the test.
+        /// </summary>
+        public static void Press(object owner, string button)
+        {
+            Button control = Get<Button>(owner, button);
+            Assert.True(control.Enabled && control.Visible, button + " cannot be pressed");
+            control.PerformClick();
         }
 
         public static void Mouse(object owner, string handler, MouseButtons button, int x, int y)

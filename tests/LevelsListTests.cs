@@ -29,11 +29,11 @@ namespace Plus4GameEditor.Tests
         /// </summary>
         private static LevelMap AddMap(App app)
         {
-            App.Get<TabControl>(app.MainForm, "tabEditors").SelectedIndex = 1;
+            app.ShowTab(1);
             App.Click(app.MapEditor, "btnNewMap_Click");
             MapEditorTests.SetLevel(app.MapEditor, 0, 0, 1);
             MapEditorTests.SetLevel(app.MapEditor, 1, 0, 2);
-            App.Get<TabControl>(app.MainForm, "tabEditors").SelectedIndex = 0;
+            app.ShowTab(0);
             return app.GameData.LevelMaps[0];
         }
 

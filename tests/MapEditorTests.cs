@@ -13,7 +13,7 @@ namespace Plus4GameEditor.Tests
         private static MapEditor OpenMapTab(App app)
         {
             App.Click(app.LevelEditor, "btnAddNewLevel_Click");
-            App.Get<TabControl>(app.MainForm, "tabEditors").SelectedIndex = 1;
+            app.ShowTab(1);
             App.Click(app.MapEditor, "btnNewMap_Click");
             return app.MapEditor;
         }
@@ -104,7 +104,7 @@ namespace Plus4GameEditor.Tests
                 App.Click(app.LevelEditor, "btnAddNewLevel_Click");
                 App.Mouse(app.LevelEditor, "picPlus4Colors_MouseDown", MouseButtons.Left, 2 * 32 + 5, 5);
                 App.Click(app.LevelEditor, "btnBackColor_Click");
-                App.Get<TabControl>(app.MainForm, "tabEditors").SelectedIndex = 1;
+                app.ShowTab(1);
                 App.Click(app.MapEditor, "btnNewMap_Click");
                 SetLevel(app.MapEditor, 1, 1, 1);
 
