@@ -310,7 +310,6 @@ namespace Plus4GameEditor
             this.btnOpenScreenShotWindow.TabIndex = 51;
             this.btnOpenScreenShotWindow.Text = "Screenshot window";
             this.btnOpenScreenShotWindow.UseVisualStyleBackColor = true;
-            this.btnOpenScreenShotWindow.Visible = false;
             this.btnOpenScreenShotWindow.Click += new System.EventHandler(this.btnOpenScreenShotWindow_Click);
             // 
             // rbtDrawMode

@@ -440,7 +440,7 @@ namespace Plus4GameEditor.Tests
         {
             using (App app = new App())
             {
-                App.Click(app.LevelEditor, "btnOpenScreenShotWindow_Click");
+                App.Press(app.LevelEditor, "btnOpenScreenShotWindow");
                 ScreenShotForm screenShotForm = Application.OpenForms.OfType<ScreenShotForm>().Single();
                 Assert.True(screenShotForm.Visible);
                 screenShotForm.Close();
