@@ -106,7 +106,6 @@ namespace Plus4GameEditor
             this.btnGenerate.TabIndex = 0;
             this.btnGenerate.Text = "Generate";
             this.btnGenerate.UseVisualStyleBackColor = true;
-            this.btnGenerate.Visible = false;
             this.btnGenerate.Click += new System.EventHandler(this.btnGenerate_Click);
             // 
             // textBox1
@@ -115,7 +114,6 @@ namespace Plus4GameEditor
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(249, 20);
             this.textBox1.TabIndex = 1;
-            this.textBox1.Visible = false;
             // 
             // groupBox1
             // 
@@ -785,7 +783,6 @@ namespace Plus4GameEditor
             this.btnCreateDump.TabIndex = 6;
             this.btnCreateDump.Text = "Create File Dump";
             this.btnCreateDump.UseVisualStyleBackColor = true;
-            this.btnCreateDump.Visible = false;
             this.btnCreateDump.Click += new System.EventHandler(this.btnCreateDump_Click);
             // 
             // btnCreateCharsetDump
@@ -796,7 +793,6 @@ namespace Plus4GameEditor
             this.btnCreateCharsetDump.TabIndex = 7;
             this.btnCreateCharsetDump.Text = "Create Charset Dump";
             this.btnCreateCharsetDump.UseVisualStyleBackColor = true;
-            this.btnCreateCharsetDump.Visible = false;
             this.btnCreateCharsetDump.Click += new System.EventHandler(this.btnCreateCharsetDump_Click);
             // 
             // btnCreateScreenDump
@@ -807,7 +803,6 @@ namespace Plus4GameEditor
             this.btnCreateScreenDump.TabIndex = 8;
             this.btnCreateScreenDump.Text = "Create Screen Dump";
             this.btnCreateScreenDump.UseVisualStyleBackColor = true;
-            this.btnCreateScreenDump.Visible = false;
             this.btnCreateScreenDump.Click += new System.EventHandler(this.btnCreateScreenDump_Click);
             // 
             // txtFileDump
@@ -818,7 +813,6 @@ namespace Plus4GameEditor
             this.txtFileDump.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.txtFileDump.Size = new System.Drawing.Size(552, 268);
             this.txtFileDump.TabIndex = 9;
-            this.txtFileDump.Visible = false;
             // 
             // MiscEditor
             // 

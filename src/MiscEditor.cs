@@ -579,7 +579,7 @@ namespace Plus4GameEditor
 
             // Parts are laid out left to right and wrap after MainKeyPartsColumnCount. A count of
             // 0 or less skips drawing, which also avoids a row that never wraps.
-            if (_gameData.MainKeyPartsColumnCount > 0)
+            if (_gameData.Header.MainKeyPartsColumnCount > 0)
             {
 
                 int row = 0;
@@ -595,7 +595,7 @@ namespace Plus4GameEditor
                         // pixels and column 2 starts at x = 64.
                         _gameData.CharSet[x].ShowChar(e.Graphics, col * (8 * size), row * (8 * size), size);
                         col++;
-                        if (col == _gameData.MainKeyPartsColumnCount)
+                        if (col == _gameData.Header.MainKeyPartsColumnCount)
                         {
                             col = 0;
                             row++;
@@ -904,7 +904,7 @@ namespace Plus4GameEditor
 
             sb.Append(str);
 
-            string output = sb.ToString();
+            txtFileDump.Text = sb.ToString();
 
 
         }
@@ -1077,7 +1077,7 @@ namespace Plus4GameEditor
 
             byte[] compressedscr = Utils.CompressArray(scr);
             
-            string output = CreateDump(compressedscr, 20);
+            txtFileDump.Text = CreateDump(compressedscr, 20);
 
         }
     }
