@@ -867,10 +867,24 @@ namespace Plus4GameEditor
         /// <param name="e"></param>
         private void btnDeleteBob_Click(object sender, EventArgs e)
         {
-            // Removing a bob shifts later rows up, so the row indices stored in the scrolling
-            // lists then point at different bobs.
+            // Removing a bob shifts later rows up, so each scrolling list drops the deleted bob
+            // and its later row indices move down by one to keep naming the same bobs.
             _gameData.BobSet.RemoveAt(_selectedBob);
+            foreach (List<int> shapes in new[] { _gameData.Horizontal1x1Shapes, _gameData.Horizontal2x1Shapes, _gameData.Vertical1x1Shapes, _gameData.Vertical2x1Shapes })
+            {
+                shapes.RemoveAll(bob => bob == _selectedBob);
+                for (int n = 0; n < shapes.Count; n++)
+                {
+                    shapes[n] -= shapes[n] > _selectedBob ? 1 : 0;
+                }
+            }
+            // The selection is reset to row 0 because the removed row's index may no longer exist.
+            _selectedBob = 0;
             picBobSet.Refresh();
+            picHorizontal1x1Shapes.Refresh();
+            picHorizontal2x1Shapes.Refresh();
+            picVertical1x1Shapes.Refresh();
+            picVertical2x1Shapes.Refresh();
         }
 
 
@@ -967,14 +981,29 @@ namespace Plus4GameEditor
                 List<Shape> animCharShapes = GetAnimCharShapes();
                 Shape shape = animCharShapes[_selectedAnimCharShape];
                 // This removes the shape from ShapeSet, which moves every later shape down one
-                // index. Bob and anim char rows still hold the old ShapeSet indices.
+                // index, so bob and anim char rows drop the shape and their later indices move
+                // down by one. An anim char row left empty is removed, as the set's Delete does.
+                int shapeIndex = _gameData.ShapeSet.IndexOf(shape);
                 _gameData.ShapeSet.Remove(shape);
+                foreach (List<int> row in _gameData.BobSet.Concat(_gameData.AnimCharSet))
+                {
+                    row.RemoveAll(item => item == shapeIndex);
+                    for (int n = 0; n < row.Count; n++)
+                    {
+                        row[n] -= row[n] > shapeIndex ? 1 : 0;
+                    }
+                }
+                if (_gameData.AnimCharSet.RemoveAll(row => row.Count == 0) > 0)
+                {
+                    _selectedAnimChar = 0;
+                }
                 picAnimCharShapes.Width = GetAnimCharShapes().Count * 8 * 8 + 1;
                 // The selection is reset to the first shape because the old index may now be past
                 // the end of the shrunken list.
                 _selectedAnimCharShape = 0;
                 picAnimCharShapes.Refresh();
                 picAnimCharShapeEditor.Refresh();
+                picAnimCharSet.Refresh();
             }
         }
 

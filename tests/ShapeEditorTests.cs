@@ -99,6 +99,17 @@ namespace Plus4GameEditor.Tests
                 Assert.Equal(new[] { 2, 2 }, bobSet[7]);
                 Assert.Equal(new[] { 9, 9 }, bobSet[8]);
                 Assert.Equal((7, 7, 8, 8), (app.GameData.Horizontal1x1Shapes.Last(), app.GameData.Vertical1x1Shapes.Last(), app.GameData.Horizontal2x1Shapes.Last(), app.GameData.Vertical2x1Shapes.Last()));
+
+                // Deleting a bob of the new project keeps every scrolling list on the same bobs.
+                GameData gameData = app.GameData;
+                App.Mouse(app.ShapeEditor, "picBobSet_MouseDown", MouseButtons.Left, 5, 5 * 64 + 5);
+                App.Press(app.ShapeEditor, "btnDeleteBob");
+                Assert.Equal("0,1,2,3,6;4,7;2,3,6;5,7", Rows(new[] { gameData.Horizontal1x1Shapes, gameData.Horizontal2x1Shapes, gameData.Vertical1x1Shapes, gameData.Vertical2x1Shapes }.ToList()));
+                // After the last row is deleted, the selection names a bob that exists.
+                App.Mouse(app.ShapeEditor, "picBobSet_MouseDown", MouseButtons.Left, 5, 7 * 64 + 5);
+                App.Press(app.ShapeEditor, "btnDeleteBob");
+                App.Press(app.ShapeEditor, "btnAddBobItem");
+                Assert.Equal(new[] { 0, 1, 2 }, bobSet[0]);
             }
         }
 
@@ -134,6 +145,15 @@ namespace Plus4GameEditor.Tests
                 Assert.Equal("15;16", Rows(animCharSet));
                 App.Press(app.ShapeEditor, "btnDeleteAnimChar");
                 Assert.Equal("16", Rows(animCharSet));
+
+                // Deleting a shape before the one the set uses keeps the set's row on that shape;
+                // a row left empty is removed.
+                Shape used = app.GameData.ShapeSet[16];
+                App.Mouse(app.ShapeEditor, "picAnimCharShapes_MouseDown", MouseButtons.Left, 5, 5);
+                App.AnswerMessageBoxes(DialogResult.OK, () => App.Press(app.ShapeEditor, "btnDeleteAnimCharShape"));
+                Assert.Same(used, app.GameData.ShapeSet[animCharSet.Single().Single()]);
+                App.AnswerMessageBoxes(DialogResult.OK, () => App.Press(app.ShapeEditor, "btnDeleteAnimCharShape"));
+                Assert.Empty(animCharSet);
             }
         }
     }
