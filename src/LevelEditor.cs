@@ -68,6 +68,7 @@ namespace Plus4GameEditor
             charSetControl.GameData = _gameData;
             tileSetControl.GameData = _gameData;
             picForeColor.Refresh();
+            RefreshControls();
         }
 
         public void DisableEditor()
@@ -879,9 +880,10 @@ namespace Plus4GameEditor
                 // objects with its source.
                 Level pasteLevel = JsonConvert.DeserializeObject<Level>(JsonConvert.SerializeObject(_gameData.Levels[_clipboardLevel]));
                 Level currentLevel = _gameData.Levels[_selectedLevel];
-                // The target keeps its own name. The copy's door links are cleared because they
-                // pointed to the source's targets.
+                // The target keeps its own name and ID, so the level maps keep pointing at it. The
+                // copy's door links are cleared because they pointed to the source's targets.
                 pasteLevel.Name = currentLevel.Name;
+                pasteLevel.ID = currentLevel.ID;
                 foreach (var door in pasteLevel.Doors)
                 {
                     door.JumpLevelNum = -1;

@@ -69,7 +69,7 @@ namespace Plus4GameEditor.Tests
         }
 
         [Fact]
-        public void PasteCopiesTheLevelButKeepsTheTargetNameAndUnlinksDoors()
+        public void PasteCopiesTheLevelButKeepsTheTargetNameAndIDAndUnlinksDoors()
         {
             using (App app = new App())
             {
@@ -82,10 +82,11 @@ namespace Plus4GameEditor.Tests
 
                 App.Click(app.LevelEditor, "btnCopyLevel_Click");
                 lstLevels.SelectedIndex = 2;
+                System.Guid targetID = app.GameData.Levels[2].ID;
                 App.Click(app.LevelEditor, "btnPasteLevel_Click");
 
                 Level pasted = app.GameData.Levels[2];
-                Assert.Equal("C", pasted.Name);
+                Assert.Equal(("C", targetID), (pasted.Name, pasted.ID));
                 Assert.Equal(app.GameData.Levels[0].Tiles, pasted.Tiles);
                 Assert.NotSame(app.GameData.Levels[0].Tiles, pasted.Tiles);
                 Assert.Equal(-1, pasted.Doors.Single().JumpLevelNum);
