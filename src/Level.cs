@@ -121,7 +121,8 @@ namespace Plus4GameEditor
 
                     if (selection != null)
                     {
-                        graphics.DrawRectangle(new Pen(Color.Red), pixelSize * 16 * selection.Col, pixelSize * 16 * selection.Row, pixelSize * 16, pixelSize * 16);
+                        pen.Color = Color.Red;
+                        graphics.DrawRectangle(pen, pixelSize * 16 * selection.Col, pixelSize * 16 * selection.Row, pixelSize * 16, pixelSize * 16);
                     }
                 }
                 else
@@ -250,6 +251,7 @@ namespace Plus4GameEditor
                 ShowLevel(graphics, gameData, 1, false);
                 ShowBobs(graphics, gameData, 1, true);
                 ShowElevators(graphics, gameData, 1, true);
+                graphics.Dispose();
             }
         }
 

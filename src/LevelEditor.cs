@@ -362,13 +362,18 @@ namespace Plus4GameEditor
 
         private void picTileColor_MouseMove(object sender, MouseEventArgs e)
         {
-            int row = e.Y / (12 * 8);
-            int col = e.X / (12 * 8);
-            int pos = row * 2 + col;
-            // Records the colour under the pointer so the palette can mark it with a small red
-            // square.
-            _mouseOverColor = _gameData.Tiles[_selectedTile].Colors[pos];
-            picPlus4Colors.Refresh();
+            // MouseMove keeps firing outside the 192 x 192 box while a button is held, so those
+            // positions are dropped, as in picLevel_MouseMove.
+            if (e.X >= 0 && e.X < 192 && e.Y >= 0 && e.Y < 192)
+            {
+                int row = e.Y / (12 * 8);
+                int col = e.X / (12 * 8);
+                int pos = row * 2 + col;
+                // Records the colour under the pointer so the palette can mark it with a small red
+                // square.
+                _mouseOverColor = _gameData.Tiles[_selectedTile].Colors[pos];
+                picPlus4Colors.Refresh();
+            }
         }
 
         private void picPlus4Colors_Paint(object sender, PaintEventArgs e)
@@ -553,8 +558,8 @@ namespace Plus4GameEditor
 
         private void btnSetStartPosition_Click(object sender, EventArgs e)
         {
-            _gameData.Levels[_selectedLevel].HeroStartXPos = Convert.ToInt32(txtHeroStartXPos.Text);
-            _gameData.Levels[_selectedLevel].HeroStartYPos = Convert.ToInt32(txtHeroStartYPos.Text);
+            _gameData.Levels[_selectedLevel].HeroStartXPos = Utils.ToInt32(txtHeroStartXPos.Text, _gameData.Levels[_selectedLevel].HeroStartXPos);
+            _gameData.Levels[_selectedLevel].HeroStartYPos = Utils.ToInt32(txtHeroStartYPos.Text, _gameData.Levels[_selectedLevel].HeroStartYPos);
             picLevel.Refresh();
         }
 
@@ -799,7 +804,8 @@ namespace Plus4GameEditor
         private void btnFromTempToJump_Click(object sender, EventArgs e)
         {
             txtDoorJumpData.Text = txtDoorTempData.Text;
-            if (txtDoorJumpData.Text != "")
+            // A door is linked only while a door tile is selected, which fills the self text.
+            if (txtDoorJumpData.Text != "" && txtDoorSelfData.Text != "")
             {
                 // The jump and self texts both use the "level,offset" form that
                 // ShowObjectProperties writes. The level part of the self text is parsed but not
@@ -1173,17 +1179,17 @@ namespace Plus4GameEditor
         private void btnStoreBobData_Click(object sender, EventArgs e)
         {
             Bob bob = _gameData.Levels[_selectedLevel].Bobs[_selectedBobInLevel];
-            bob.X1 = Convert.ToInt32(txtBobX1.Text);
-            bob.Y1 = Convert.ToInt32(txtBobY1.Text);
-            bob.X2 = Convert.ToInt32(txtBobX2.Text);
-            bob.Y2 = Convert.ToInt32(txtBobY2.Text);
-            bob.InitPosition = Convert.ToInt32(txtBobInitPos.Text);
+            bob.X1 = Utils.ToInt32(txtBobX1.Text, bob.X1);
+            bob.Y1 = Utils.ToInt32(txtBobY1.Text, bob.Y1);
+            bob.X2 = Utils.ToInt32(txtBobX2.Text, bob.X2);
+            bob.Y2 = Utils.ToInt32(txtBobY2.Text, bob.Y2);
+            bob.InitPosition = Utils.ToInt32(txtBobInitPos.Text, bob.InitPosition);
             bob.InitDirection = cmbEnemyInitDirection.SelectedIndex;
             // The colour is read from the swatch's Tag, which ShowBobData and btnSetBobColor_Click
             // keep in step with the shown colour.
             bob.Color = Convert.ToInt32(picBobColor.Tag);
-            bob.MovingSpeed = Convert.ToInt32(txtMovingSpeed.Text);
-            bob.AnimSpeed = Convert.ToInt32(txtAnimSpeed.Text);
+            bob.MovingSpeed = Utils.ToInt32(txtMovingSpeed.Text, bob.MovingSpeed);
+            bob.AnimSpeed = Utils.ToInt32(txtAnimSpeed.Text, bob.AnimSpeed);
             picLevel.Refresh();
         }
 
@@ -1262,9 +1268,11 @@ namespace Plus4GameEditor
         private void picShapeSet_MouseDown(object sender, MouseEventArgs e)
         {
             int row = e.Y / 32;
-            _selectedShapeInSet = row;
-
-            picShapeSet.Refresh();
+            if (row < _gameData.ShapeSet.Count)
+            {
+                _selectedShapeInSet = row;
+                picShapeSet.Refresh();
+            }
         }
         /// <summary>
         /// Each edit field makes Store the accept button while focused and stores on leaving, so
@@ -1421,6 +1429,7 @@ namespace Plus4GameEditor
             txtElevatorInitPos.Text = "";
             cmbElevatorInitDirection.Items.Clear();
             btnStoreElevatorData.Enabled = false;
+            btnDeleteElevator.Enabled = false;
         }
 
         private void btnAddVerticalElevator_Click(object sender, EventArgs e)
@@ -1475,13 +1484,13 @@ namespace Plus4GameEditor
 
         private void btnStoreElevatorData_Click(object sender, EventArgs e)
         {
-            // Assumes an elevator is selected; ListElevators disables Store until one is.
+            // Assumes an elevator is selected; ListElevators disables Store and Delete until one is.
             Elevator elevator = _gameData.Levels[_selectedLevel].Elevators[lstLevelElevators.SelectedIndex];
-            elevator.X1 = Convert.ToInt32(txtElevatorX1.Text);
-            elevator.Y1 = Convert.ToInt32(txtElevatorY1.Text);
-            elevator.X2 = Convert.ToInt32(txtElevatorX2.Text);
-            elevator.Y2 = Convert.ToInt32(txtElevatorY2.Text);
-            elevator.InitPosition = Convert.ToInt32(txtElevatorInitPos.Text);
+            elevator.X1 = Utils.ToInt32(txtElevatorX1.Text, elevator.X1);
+            elevator.Y1 = Utils.ToInt32(txtElevatorY1.Text, elevator.Y1);
+            elevator.X2 = Utils.ToInt32(txtElevatorX2.Text, elevator.X2);
+            elevator.Y2 = Utils.ToInt32(txtElevatorY2.Text, elevator.Y2);
+            elevator.InitPosition = Utils.ToInt32(txtElevatorInitPos.Text, elevator.InitPosition);
             elevator.InitDirection = cmbElevatorInitDirection.SelectedIndex;
             picLevel.Refresh();
         }
@@ -1683,7 +1692,7 @@ namespace Plus4GameEditor
 
         private void btnSetRespawnPointAnimSpeed_Click(object sender, EventArgs e)
         {
-            _gameData.RespawnPointAnimSpeed = Convert.ToInt32(txtRespawnPointAnimSpeed.Text);
+            _gameData.RespawnPointAnimSpeed = Utils.ToInt32(txtRespawnPointAnimSpeed.Text, _gameData.RespawnPointAnimSpeed);
         }
         #endregion
 
@@ -1718,8 +1727,11 @@ namespace Plus4GameEditor
         private void picAnimCharSet_MouseDown(object sender, MouseEventArgs e)
         {
             int row = e.Y / 32;
-            _selectedAnimCharInSet = row;
-            picAnimCharSet.Refresh();
+            if (row < _gameData.AnimCharSet.Count)
+            {
+                _selectedAnimCharInSet = row;
+                picAnimCharSet.Refresh();
+            }
         }
 
         private void btnAddAnimChar_Click(object sender, EventArgs e)
@@ -1780,8 +1792,8 @@ namespace Plus4GameEditor
             _selectedAnimChar = row;
             picAnimChars.Refresh();
 
-            // Clicking below the list passes a row with no entry, and AnimChars[row] then goes out
-            // of range.
+            // Row 0 of an empty list clears the fields; picAnimChars_MouseDown passes only rows
+            // that hold an entry.
             if (_gameData.AnimChars.Count > 0)
             {
                 AnimChar animChar = _gameData.AnimChars[row];
@@ -1798,7 +1810,10 @@ namespace Plus4GameEditor
         private void picAnimChars_MouseDown(object sender, MouseEventArgs e)
         {
             int row = e.Y / 32;
-            SelectAnimChar(row);
+            if (row < _gameData.AnimChars.Count)
+            {
+                SelectAnimChar(row);
+            }
         }
 
         private void btnSetAnimCharChar_Click(object sender, EventArgs e)
@@ -1811,8 +1826,8 @@ namespace Plus4GameEditor
         private void btnStoreAnimCharData_Click(object sender, EventArgs e)
         {
             AnimChar animChar = _gameData.AnimChars[_selectedAnimChar];
-            animChar.AnimSpeed = Convert.ToInt32(txtAnimCharAnimSpeed.Text);
-            animChar.CharNum = Convert.ToInt32(txtAnimCharCharNum.Text);
+            animChar.AnimSpeed = Utils.ToInt32(txtAnimCharAnimSpeed.Text, animChar.AnimSpeed);
+            animChar.CharNum = Utils.ToInt32(txtAnimCharCharNum.Text, animChar.CharNum);
         }
 
         private void SetAnimCharButtpnsEnabled()

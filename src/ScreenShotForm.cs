@@ -12,11 +12,13 @@ namespace Plus4GameEditor
 
         private void picScreenShot_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            // A double click opens a file dialog; the chosen image replaces the current one and is
-            // stretched to fill the window.
+            // A double click opens a file dialog; the chosen image replaces the current one, which
+            // is disposed, and is stretched to fill the window.
             if (dlgOpenFile.ShowDialog() == DialogResult.OK)
             {
+                Image previousImage = picScreenShot.Image;
                 picScreenShot.Image = Image.FromFile(dlgOpenFile.FileName);
+                previousImage?.Dispose();
             }
         }
     }

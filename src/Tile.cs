@@ -48,14 +48,19 @@ namespace Plus4GameEditor
         }
 
         /// <summary>
-        /// A new SolidBrush is created for each quadrant and never disposed.
+        /// One SolidBrush takes each quadrant's colour in turn and is disposed at the end.
         /// </summary>
         public void ShowColorTile(Graphics graphics, int x, int y, int pixelSize, GameData gameData)
         {
-            graphics.FillRectangle(new SolidBrush(gameData.ColorSet[_colors[0]].RgbColor), x, y, pixelSize * 8, pixelSize * 8);
-            graphics.FillRectangle(new SolidBrush(gameData.ColorSet[_colors[1]].RgbColor), x + 8 * pixelSize, y, pixelSize * 8, pixelSize * 8);
-            graphics.FillRectangle(new SolidBrush(gameData.ColorSet[_colors[2]].RgbColor), x, y + 8 * pixelSize, pixelSize * 8, pixelSize * 8);
-            graphics.FillRectangle(new SolidBrush(gameData.ColorSet[_colors[3]].RgbColor), x + 8 * pixelSize, y + 8 * pixelSize, pixelSize * 8, pixelSize * 8);
+            SolidBrush brush = new SolidBrush(gameData.ColorSet[_colors[0]].RgbColor);
+            graphics.FillRectangle(brush, x, y, pixelSize * 8, pixelSize * 8);
+            brush.Color = gameData.ColorSet[_colors[1]].RgbColor;
+            graphics.FillRectangle(brush, x + 8 * pixelSize, y, pixelSize * 8, pixelSize * 8);
+            brush.Color = gameData.ColorSet[_colors[2]].RgbColor;
+            graphics.FillRectangle(brush, x, y + 8 * pixelSize, pixelSize * 8, pixelSize * 8);
+            brush.Color = gameData.ColorSet[_colors[3]].RgbColor;
+            graphics.FillRectangle(brush, x + 8 * pixelSize, y + 8 * pixelSize, pixelSize * 8, pixelSize * 8);
+            brush.Dispose();
         }
 
         /// <summary>

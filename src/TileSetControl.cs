@@ -323,13 +323,16 @@ namespace Plus4GameEditor
         private void picTileSet_MouseDown(object sender, MouseEventArgs e)
         {
             this.Focus();
-            // Cells are 48 pixels (16*3). No bounds check is done, so a click below the last tile
-            // selects an index past the end.
+            // Cells are 48 pixels (16*3). A click on the box's last pixel column or below the last
+            // tile names no tile and keeps the selection.
             int row = e.Y / (16 * 3);
             int col = e.X / (16 * 3);
             int tile = row * 8 + col;
-            _selectedTile = tile;
-            picTileSet.Refresh();
+            if (col < 8 && tile < _gameData.Tiles.Count)
+            {
+                _selectedTile = tile;
+                picTileSet.Refresh();
+            }
         }
 
         /// <summary>

@@ -65,6 +65,16 @@ namespace Plus4GameEditor
         {
             _mainForm.AcceptButton = null;
         }
+
+        /// <summary>
+        /// The whole number in text, or value when text holds none, so a box left empty or holding
+        /// other text keeps the stored value instead of throwing as Convert.ToInt32 does.
+        /// </summary>
+        public static int ToInt32(string text, int value)
+        {
+            int number;
+            return int.TryParse(text, out number) ? number : value;
+        }
         
         public static byte[] CompressArray(byte[] arrayToCompress)
         {

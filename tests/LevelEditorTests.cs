@@ -191,6 +191,8 @@ namespace Plus4GameEditor.Tests
                 App.Mouse(app.LevelEditor, "picTileColor_MouseDown", MouseButtons.Left, 5, 100);
                 App.Mouse(app.LevelEditor, "picTileColor_MouseDown", MouseButtons.Right, 5, 100);
                 Assert.Equal(new[] { 15, 10, 15, 15 }, tile.Colors);
+                // A drag with a button held goes on past the colour box's edge.
+                App.Mouse(app.LevelEditor, "picTileColor_MouseMove", MouseButtons.Left, 5, 200);
             }
         }
 
@@ -233,6 +235,13 @@ namespace Plus4GameEditor.Tests
                 App.Click(app.LevelEditor, "btnMoveTileLeft_Click");
                 Assert.Equal(new[] { 3, 4 }, levelTiles.Take(2));
                 Assert.Same(tile3, app.GameData.Tiles[3]);
+
+                // The box's last pixel column and its row below the last tile name no tile.
+                App.Mouse(tileSet, "picTileSet_MouseDown", MouseButtons.Left, 8 * 48, 5);
+                App.Mouse(tileSet, "picTileSet_MouseDown", MouseButtons.Left, 5, 32 * 48);
+                App.Key(tileSet, "TileSetControl_KeyDown", Keys.Control | Keys.V);
+                Assert.Equal(3, tileSet.SelectedTile);
+                Assert.Equal(256, app.GameData.Tiles.Count);
             }
         }
 
@@ -278,6 +287,12 @@ namespace Plus4GameEditor.Tests
                 App.Get<TextBox>(app.LevelEditor, "txtHeroStartYPos").Text = "3";
                 App.Click(app.LevelEditor, "btnSetStartPosition_Click");
                 Assert.Equal((5, 3), (app.GameData.Levels[0].HeroStartXPos, app.GameData.Levels[0].HeroStartYPos));
+
+                // A cleared box or one that holds no number keeps the stored position.
+                App.Get<TextBox>(app.LevelEditor, "txtHeroStartXPos").Text = "";
+                App.Get<TextBox>(app.LevelEditor, "txtHeroStartYPos").Text = "x";
+                App.Click(app.LevelEditor, "btnSetStartPosition_Click");
+                Assert.Equal((5, 3), (app.GameData.Levels[0].HeroStartXPos, app.GameData.Levels[0].HeroStartYPos));
             }
         }
 
@@ -301,6 +316,8 @@ namespace Plus4GameEditor.Tests
 
                 App.Click(app.LevelEditor, "btnAddNewLevel_Click");
                 rbtDrawMode.Checked = true;
+                // With no door tile selected there is no door to link.
+                App.Click(app.LevelEditor, "btnFromTempToJump_Click");
                 ClickLevel(app, MouseButtons.Left, 4, 0);
                 rbtSelectionMode.Checked = true;
                 ClickLevel(app, MouseButtons.Left, 4, 0);
@@ -342,6 +359,9 @@ namespace Plus4GameEditor.Tests
                 App.Click(app.LevelEditor, "btnSetBobColor_Click");
                 Bob stored = bobs[1];
                 Assert.Equal((3, 4, 9, 2, 1, 1, 6, 3), (stored.X1, stored.Y1, stored.Y2, stored.InitPosition, stored.InitDirection, stored.MovingSpeed, stored.AnimSpeed, stored.Color));
+                App.Get<TextBox>(app.LevelEditor, "txtBobX1").Text = "";
+                App.Click(app.LevelEditor, "btnStoreBobData_Click");
+                Assert.Equal(3, stored.X1);
 
                 App.AnswerMessageBoxes(DialogResult.OK, () => App.Click(app.LevelEditor, "btnDeletBobFromLevel_Click"));
                 Assert.Equal(3, bobs.Count);
@@ -356,6 +376,10 @@ namespace Plus4GameEditor.Tests
             {
                 ShowShapesTab(app);
                 App.Mouse(app.LevelEditor, "picShapeSet_MouseDown", MouseButtons.Left, 5, 2 * 32 + 5);
+                App.Click(app.LevelEditor, "btnSetGameElevator_Click");
+                Assert.Equal(2, app.GameData.Elevator);
+                // A click below the last shape keeps the selected one.
+                App.Mouse(app.LevelEditor, "picShapeSet_MouseDown", MouseButtons.Left, 5, 20 * 32 + 5);
                 App.Click(app.LevelEditor, "btnSetGameElevator_Click");
                 Assert.Equal(2, app.GameData.Elevator);
 
@@ -377,10 +401,18 @@ namespace Plus4GameEditor.Tests
                 App.Click(app.LevelEditor, "btnStoreElevatorData_Click");
                 Elevator elevator = app.GameData.Levels[0].Elevators[0];
                 Assert.Equal((2, 8, 5, 1, 1), (elevator.X1, elevator.X2, elevator.Y1, elevator.InitPosition, elevator.InitDirection));
+                App.Get<TextBox>(app.LevelEditor, "txtElevatorX1").Text = "x";
+                App.Click(app.LevelEditor, "btnStoreElevatorData_Click");
+                Assert.Equal(2, elevator.X1);
 
                 App.AnswerMessageBoxes(DialogResult.OK, () => App.Click(app.LevelEditor, "btnDeleteElevator_Click"));
                 Assert.Equal(4, lstLevelElevators.Items.Count);
                 Assert.DoesNotContain(elevator, app.GameData.Levels[0].Elevators);
+
+                // Back on the level, no elevator is selected, so Delete is disabled.
+                App.Click(app.LevelEditor, "btnAddNewLevel_Click");
+                App.Get<ListBox>(app.LevelEditor, "lstLevels").SelectedIndex = 0;
+                Assert.False(App.Get<Button>(app.LevelEditor, "btnDeleteElevator").Enabled);
             }
         }
 
@@ -417,7 +449,10 @@ namespace Plus4GameEditor.Tests
                 ShowShapesTab(app);
 
                 App.Mouse(app.LevelEditor, "picAnimCharSet_MouseDown", MouseButtons.Left, 5, 5);
+                // Clicks below the last entry of either list keep the selection.
+                App.Mouse(app.LevelEditor, "picAnimCharSet_MouseDown", MouseButtons.Left, 5, 32 + 5);
                 App.Click(app.LevelEditor, "btnAddAnimChar_Click");
+                App.Mouse(app.LevelEditor, "picAnimChars_MouseDown", MouseButtons.Left, 5, 32 + 5);
                 AnimChar animChar = app.GameData.AnimChars.Single();
                 Assert.Equal((0, 5, 0), (animChar.AnimCharSetIndex, animChar.AnimSpeed, animChar.CharNum));
                 Assert.Equal("5", App.Get<TextBox>(app.LevelEditor, "txtAnimCharAnimSpeed").Text);
