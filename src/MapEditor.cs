@@ -202,6 +202,11 @@ namespace Plus4GameEditor
 
         private void btnSetLevel_Click(object sender, EventArgs e)
         {
+            if (cmbMaps.SelectedIndex < 0)
+            {
+                return;
+            }
+
             // Nothing happens when the cell already holds the chosen level.
             if (_gameData.LevelMaps[cmbMaps.SelectedIndex].Levels[_selectedLevel.X][_selectedLevel.Y] !=
                 cmbLevel.SelectedIndex)
@@ -252,6 +257,11 @@ namespace Plus4GameEditor
 
         private void btnMoveMapRight_Click(object sender, EventArgs e)
         {
+            if (cmbMaps.SelectedIndex < 0)
+            {
+                return;
+            }
+
             var levelMap = _gameData.LevelMaps[cmbMaps.SelectedIndex];
 
             for (var y = 0;
@@ -277,6 +287,11 @@ namespace Plus4GameEditor
 
         private void btnMoveMapLeft_Click(object sender, EventArgs e)
         {
+            if (cmbMaps.SelectedIndex < 0)
+            {
+                return;
+            }
+
             var levelMap = _gameData.LevelMaps[cmbMaps.SelectedIndex];
 
             for (var y = 0;
@@ -300,6 +315,11 @@ namespace Plus4GameEditor
 
         private void btnMoveMapDown_Click(object sender, EventArgs e)
         {
+            if (cmbMaps.SelectedIndex < 0)
+            {
+                return;
+            }
+
             var levelMap = _gameData.LevelMaps[cmbMaps.SelectedIndex];
 
             for (var x = 0;
@@ -324,6 +344,11 @@ namespace Plus4GameEditor
 
         private void btnMoveMapUp_Click(object sender, EventArgs e)
         {
+            if (cmbMaps.SelectedIndex < 0)
+            {
+                return;
+            }
+
             var levelMap = _gameData.LevelMaps[cmbMaps.SelectedIndex];
 
             for (var x = 0;
@@ -347,6 +372,11 @@ namespace Plus4GameEditor
 
         private void btnClearLevel_Click(object sender, EventArgs e)
         {
+            if (cmbMaps.SelectedIndex < 0)
+            {
+                return;
+            }
+
             _gameData.LevelMaps[cmbMaps.SelectedIndex].Levels[_selectedLevel.X][_selectedLevel.Y] = -1;
 
             picLevelMap.Refresh();
@@ -381,6 +411,11 @@ namespace Plus4GameEditor
 
         private void btnDeleteMap_Click(object sender, EventArgs e)
         {
+            if (cmbMaps.SelectedIndex < 0)
+            {
+                return;
+            }
+
             if (MessageBox.Show("Are you sure?", "Delete map", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) ==
                 DialogResult.OK)
             {

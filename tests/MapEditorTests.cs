@@ -46,6 +46,14 @@ namespace Plus4GameEditor.Tests
                 App.AnswerMessageBoxes(DialogResult.OK, () => App.Click(mapEditor, "btnDeleteMap_Click"));
                 Assert.Empty(app.GameData.LevelMaps);
                 Assert.Empty(cmbMaps.Items);
+
+                // With no map selected the map buttons do nothing.
+                App.Get<ComboBox>(mapEditor, "cmbLevel").SelectedIndex = 1;
+                foreach (string handler in new[] { "btnDeleteMap_Click", "btnClearLevel_Click", "btnSetLevel_Click", "btnMoveMapRight_Click", "btnMoveMapLeft_Click", "btnMoveMapDown_Click", "btnMoveMapUp_Click" })
+                {
+                    App.AnswerMessageBoxes(DialogResult.OK, () => App.Click(mapEditor, handler));
+                }
+                Assert.Empty(app.GameData.LevelMaps);
             }
         }
 
