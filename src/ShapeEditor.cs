@@ -200,13 +200,16 @@ namespace Plus4GameEditor
         private void picHeroShapes_MouseDown(object sender, MouseEventArgs e)
         {
             int scale = 8;
-            // The index is taken only from x, with 64 screen pixels per hero shape. It is not
-            // clamped against the shape count.
+            // The index is taken only from x, with 64 screen pixels per hero shape. The strip's
+            // extra rightmost pixel column names no shape and keeps the selection.
             int idx = e.X / (8 * scale);
 
-            _selectedHeroShape = idx;
-            picHeroShapes.Refresh();
-            picHeroShapeEditor.Refresh();
+            if (idx < _gameData.HeroAnimPhases.Count)
+            {
+                _selectedHeroShape = idx;
+                picHeroShapes.Refresh();
+                picHeroShapeEditor.Refresh();
+            }
         }
 
         /// <summary>
@@ -362,9 +365,12 @@ namespace Plus4GameEditor
             int scale = 8;
             int idx = e.X / (8 * scale);
 
-            _selected1x1Shape = idx;
-            pic1x1Shapes.Refresh();
-            pic1x1ShapeEditor.Refresh();
+            if (idx < Get1x1Shapes().Count)
+            {
+                _selected1x1Shape = idx;
+                pic1x1Shapes.Refresh();
+                pic1x1ShapeEditor.Refresh();
+            }
         }
 
         /// <summary>
@@ -520,9 +526,12 @@ namespace Plus4GameEditor
             // Each 2x1 slot is 128 pixels wide, so x=300 selects shape 2.
             int idx = e.X / (16 * scale);
 
-            _selected2x1Shape = idx;
-            pic2x1Shapes.Refresh();
-            pic2x1ShapeEditor.Refresh();
+            if (idx < Get2x1Shapes().Count)
+            {
+                _selected2x1Shape = idx;
+                pic2x1Shapes.Refresh();
+                pic2x1ShapeEditor.Refresh();
+            }
         }
 
         /// <summary>
@@ -646,7 +655,10 @@ namespace Plus4GameEditor
         {
             // This stores the bob's row index, not a shape index, so later changes to BobSet order
             // change what this entry refers to.
-            _gameData.Horizontal1x1Shapes.Add(_selectedBob);
+            if (_selectedBob < _gameData.BobSet.Count)
+            {
+                _gameData.Horizontal1x1Shapes.Add(_selectedBob);
+            }
             picHorizontal1x1Shapes.Refresh();
         }
 
@@ -677,7 +689,10 @@ namespace Plus4GameEditor
         /// <param name="e"></param>
         private void btnAdd2x1HShape_Click(object sender, EventArgs e)
         {
-            _gameData.Horizontal2x1Shapes.Add(_selectedBob);
+            if (_selectedBob < _gameData.BobSet.Count)
+            {
+                _gameData.Horizontal2x1Shapes.Add(_selectedBob);
+            }
             picHorizontal2x1Shapes.Refresh();
         }
 
@@ -707,7 +722,10 @@ namespace Plus4GameEditor
         /// <param name="e"></param>
         private void btnAdd1x1VShape_Click(object sender, EventArgs e)
         {
-            _gameData.Vertical1x1Shapes.Add(_selectedBob);
+            if (_selectedBob < _gameData.BobSet.Count)
+            {
+                _gameData.Vertical1x1Shapes.Add(_selectedBob);
+            }
             picVertical1x1Shapes.Refresh();
         }
 
@@ -738,7 +756,10 @@ namespace Plus4GameEditor
         /// <param name="e"></param>
         private void btnAdd2x1VShape_Click(object sender, EventArgs e)
         {
-            _gameData.Vertical2x1Shapes.Add(_selectedBob);
+            if (_selectedBob < _gameData.BobSet.Count)
+            {
+                _gameData.Vertical2x1Shapes.Add(_selectedBob);
+            }
             picVertical2x1Shapes.Refresh();
         }
 
@@ -826,11 +847,15 @@ namespace Plus4GameEditor
         /// <param name="e"></param>
         private void picBobSet_MouseDown(object sender, MouseEventArgs e)
         {
-            // Each bob row is 64 screen pixels tall, so y=130 selects row 2.
+            // Each bob row is 64 screen pixels tall, so y=130 selects row 2. A click below the last
+            // row keeps the selection.
             int idx = e.Y / 64;
 
-            _selectedBob = idx;
-            picBobSet.Refresh();
+            if (idx < _gameData.BobSet.Count)
+            {
+                _selectedBob = idx;
+                picBobSet.Refresh();
+            }
         }
 
         /// <summary>
@@ -843,18 +868,22 @@ namespace Plus4GameEditor
         private void btnAddBobItem_Click(object sender, EventArgs e)
         {
             // The type of the bob's first shape decides whether the selected 2x1 or the selected
-            // 1x1 shape is appended. This keeps each bob limited to one shape type.
-            if (_gameData.ShapeSet[_gameData.BobSet[_selectedBob][0]].Type == ShapeType.Shape2x1)
+            // 1x1 shape is appended. This keeps each bob limited to one shape type. Nothing is
+            // added while the selected row does not exist, as after the last bob is deleted.
+            if (_selectedBob < _gameData.BobSet.Count)
             {
-                Shape shape = Get2x1Shapes()[_selected2x1Shape];
-                int idx = GetShapeIndex(shape);
-                _gameData.BobSet[_selectedBob].Add(idx);
-            }
-            else
-            {
-                Shape shape = Get1x1Shapes()[_selected1x1Shape];
-                int idx = GetShapeIndex(shape);
-                _gameData.BobSet[_selectedBob].Add(idx);
+                if (_gameData.ShapeSet[_gameData.BobSet[_selectedBob][0]].Type == ShapeType.Shape2x1)
+                {
+                    Shape shape = Get2x1Shapes()[_selected2x1Shape];
+                    int idx = GetShapeIndex(shape);
+                    _gameData.BobSet[_selectedBob].Add(idx);
+                }
+                else
+                {
+                    Shape shape = Get1x1Shapes()[_selected1x1Shape];
+                    int idx = GetShapeIndex(shape);
+                    _gameData.BobSet[_selectedBob].Add(idx);
+                }
             }
 
             picBobSet.Refresh();
@@ -868,18 +897,23 @@ namespace Plus4GameEditor
         private void btnDeleteBob_Click(object sender, EventArgs e)
         {
             // Removing a bob shifts later rows up, so each scrolling list drops the deleted bob
-            // and its later row indices move down by one to keep naming the same bobs.
-            _gameData.BobSet.RemoveAt(_selectedBob);
-            foreach (List<int> shapes in new[] { _gameData.Horizontal1x1Shapes, _gameData.Horizontal2x1Shapes, _gameData.Vertical1x1Shapes, _gameData.Vertical2x1Shapes })
+            // and its later row indices move down by one to keep naming the same bobs. Nothing is
+            // deleted while the selected row does not exist, as after the last bob is deleted.
+            if (_selectedBob < _gameData.BobSet.Count)
             {
-                shapes.RemoveAll(bob => bob == _selectedBob);
-                for (int n = 0; n < shapes.Count; n++)
+                _gameData.BobSet.RemoveAt(_selectedBob);
+                foreach (List<int> shapes in new[] { _gameData.Horizontal1x1Shapes, _gameData.Horizontal2x1Shapes, _gameData.Vertical1x1Shapes, _gameData.Vertical2x1Shapes })
                 {
-                    shapes[n] -= shapes[n] > _selectedBob ? 1 : 0;
+                    shapes.RemoveAll(bob => bob == _selectedBob);
+                    for (int n = 0; n < shapes.Count; n++)
+                    {
+                        shapes[n] -= shapes[n] > _selectedBob ? 1 : 0;
+                    }
                 }
+                // The selection is reset to row 0 because the removed row's index may no longer
+                // exist.
+                _selectedBob = 0;
             }
-            // The selection is reset to row 0 because the removed row's index may no longer exist.
-            _selectedBob = 0;
             picBobSet.Refresh();
             picHorizontal1x1Shapes.Refresh();
             picHorizontal2x1Shapes.Refresh();
@@ -1018,10 +1052,13 @@ namespace Plus4GameEditor
             // Each anim char shape slot is 64 pixels wide.
             int idx = e.X / (8 * scale);
 
-            _selectedAnimCharShape = idx;
-            picAnimCharSet.Refresh();
-            picAnimCharShapes.Refresh();
-            picAnimCharShapeEditor.Refresh();
+            if (idx < GetAnimCharShapes().Count)
+            {
+                _selectedAnimCharShape = idx;
+                picAnimCharSet.Refresh();
+                picAnimCharShapes.Refresh();
+                picAnimCharShapeEditor.Refresh();
+            }
         }
 
         /// <summary>
@@ -1197,7 +1234,8 @@ namespace Plus4GameEditor
         /// <param name="e"></param>
         private void btnDeleteAnimChar_Click(object sender, EventArgs e)
         {
-            if (_gameData.AnimCharSet.Count > 0)
+            // As in the add handler, the selected row must exist.
+            if (_selectedAnimChar < _gameData.AnimCharSet.Count)
             {
                 if (_gameData.AnimCharSet[_selectedAnimChar].Count > 0)
                 {
@@ -1224,8 +1262,8 @@ namespace Plus4GameEditor
         /// <param name="e"></param>
         private void picAnimCharSet_MouseDown(object sender, MouseEventArgs e)
         {
-            // Each anim char row is 64 pixels tall. The index is not clamped, and the add handler
-            // checks it.
+            // Each anim char row is 64 pixels tall. The index is not clamped, and the add and
+            // delete handlers check it.
             int idx = e.Y / 64;
 
             _selectedAnimChar = idx;

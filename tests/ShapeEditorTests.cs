@@ -28,6 +28,8 @@ namespace Plus4GameEditor.Tests
                 App.Press(app.ShapeEditor, "btnNewHeroShape");
                 Assert.Equal(16, app.GameData.HeroAnimPhases.Count);
                 App.Mouse(app.ShapeEditor, "picHeroShapes_MouseDown", MouseButtons.Left, 15 * 64 + 5, 5);
+                // The strip's extra last pixel column keeps the selection.
+                App.Mouse(app.ShapeEditor, "picHeroShapes_MouseDown", MouseButtons.Left, 16 * 64, 5);
                 int[] bytes = app.GameData.HeroAnimPhases[15].Bytes;
 
                 Pixel(app, "picHeroShapeEditor_MouseDown", MouseButtons.Left, 2, 3);
@@ -51,6 +53,7 @@ namespace Plus4GameEditor.Tests
                 app.ShowTab(2);
                 App.Press(app.ShapeEditor, "btnNew1x1Shape");
                 App.Mouse(app.ShapeEditor, "pic1x1Shapes_MouseDown", MouseButtons.Left, 8 * 64 + 5, 5);
+                App.Mouse(app.ShapeEditor, "pic1x1Shapes_MouseDown", MouseButtons.Left, 9 * 64, 5);
                 int[] bytes1x1 = app.GameData.ShapeSet.Last().Bytes;
                 Pixel(app, "pic1x1ShapeEditor_MouseDown", MouseButtons.Left, 1, 2);
                 Pixel(app, "pic1x1ShapeEditor_MouseMove", MouseButtons.Left, 7, 7);
@@ -60,6 +63,7 @@ namespace Plus4GameEditor.Tests
 
                 App.Press(app.ShapeEditor, "btnNew2x1Shape");
                 App.Mouse(app.ShapeEditor, "pic2x1Shapes_MouseDown", MouseButtons.Left, 7 * 128 + 5, 5);
+                App.Mouse(app.ShapeEditor, "pic2x1Shapes_MouseDown", MouseButtons.Left, 8 * 128, 5);
                 int[] bytes2x1 = app.GameData.ShapeSet.Last().Bytes;
                 Pixel(app, "pic2x1ShapeEditor_MouseDown", MouseButtons.Left, 12, 1);
                 Pixel(app, "pic2x1ShapeEditor_MouseDown", MouseButtons.Left, 3, 1);
@@ -108,8 +112,21 @@ namespace Plus4GameEditor.Tests
                 // After the last row is deleted, the selection names a bob that exists.
                 App.Mouse(app.ShapeEditor, "picBobSet_MouseDown", MouseButtons.Left, 5, 7 * 64 + 5);
                 App.Press(app.ShapeEditor, "btnDeleteBob");
+                // A click below the last row keeps the selection.
+                App.Mouse(app.ShapeEditor, "picBobSet_MouseDown", MouseButtons.Left, 5, 20 * 64 + 5);
                 App.Press(app.ShapeEditor, "btnAddBobItem");
                 Assert.Equal(new[] { 0, 1, 2 }, bobSet[0]);
+
+                // With every bob deleted, the bob buttons change nothing.
+                while (bobSet.Count > 0)
+                {
+                    App.Press(app.ShapeEditor, "btnDeleteBob");
+                }
+                foreach (string button in new[] { "btnDeleteBob", "btnAddBobItem", "btnAdd1x1HShape", "btnAdd2x1HShape", "btnAdd1x1VShape", "btnAdd2x1VShape" })
+                {
+                    App.Press(app.ShapeEditor, button);
+                }
+                Assert.Equal(";;;", Rows(new[] { gameData.Horizontal1x1Shapes, gameData.Horizontal2x1Shapes, gameData.Vertical1x1Shapes, gameData.Vertical2x1Shapes }.ToList()));
             }
         }
 
@@ -124,6 +141,7 @@ namespace Plus4GameEditor.Tests
                     App.Press(app.ShapeEditor, "btnNewAnimCharShape");
                 }
                 Shape first = app.GameData.ShapeSet[15];
+                App.Mouse(app.ShapeEditor, "picAnimCharShapes_MouseDown", MouseButtons.Left, 3 * 64, 5);
                 Pixel(app, "picAnimCharShapeEditor_MouseDown", MouseButtons.Left, 0, 1);
                 Assert.Equal(0x80, first.Bytes[1]);
 
@@ -138,6 +156,10 @@ namespace Plus4GameEditor.Tests
                 App.Press(app.ShapeEditor, "btnAddAnimCharItem");
                 App.Press(app.ShapeEditor, "btnNewAnimChar");
                 var animCharSet = app.GameData.AnimCharSet;
+                Assert.Equal("15,16;16", Rows(animCharSet));
+                // A click below the last row leaves no row for Delete.
+                App.Mouse(app.ShapeEditor, "picAnimCharSet_MouseDown", MouseButtons.Left, 5, 5 * 64 + 5);
+                App.Press(app.ShapeEditor, "btnDeleteAnimChar");
                 Assert.Equal("15,16;16", Rows(animCharSet));
 
                 App.Mouse(app.ShapeEditor, "picAnimCharSet_MouseDown", MouseButtons.Left, 5, 5);
