@@ -46,6 +46,12 @@ namespace Plus4GameEditor
         public void SetGameData(GameData gameData)
         {
             _gameData = gameData;
+            // The selections in the shape, bob and anim char lists start again at the first item,
+            // because the new lists may be shorter than the old ones.
+            _selectedShapeInSet = 0;
+            _selectedBobInFilteredSet = 0;
+            _selectedAnimCharInSet = 0;
+            _selectedAnimChar = 0;
 
             cmbCharTypes.Items.Clear();
             cmbCharTypes.Items.Add(new ItemType("[None]", 0, 0));

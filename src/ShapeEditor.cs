@@ -75,6 +75,14 @@ namespace Plus4GameEditor
             {
                 _gameData.BobSet = new List<List<int>>();
             }
+            // The selections start again at the first item, because the new lists may be shorter
+            // than the old ones.
+            _selectedHeroShape = 0;
+            _selected1x1Shape = 0;
+            _selected2x1Shape = 0;
+            _selectedBob = 0;
+            _selectedAnimCharShape = 0;
+            _selectedAnimChar = 0;
             // The widths are set after the lists exist, because each width is derived from its
             // list's count.
             SetPicHeroShapesWidth();

@@ -19,9 +19,17 @@ namespace Plus4GameEditor.Tests
                 App.Mouse(levelEditor, "picCharacter_MouseDown", MouseButtons.Left, 0, 0);
                 App.Click(levelEditor, "btnAddNewLevel_Click");
                 App.Click(app.MiscEditor, "btnNewSoundEffect_Click");
+                // Selections past the end of the new project's lists start again at the first item.
+                App.Click(app.ShapeEditor, "btnNewHeroShape_Click");
+                App.Mouse(app.ShapeEditor, "picHeroShapes_MouseDown", MouseButtons.Left, 15 * 64 + 5, 5);
+                App.Click(app.ShapeEditor, "btnNew1x1Shape_Click");
+                App.Mouse(levelEditor, "picShapeSet_MouseDown", MouseButtons.Left, 5, 15 * 32 + 5);
 
                 App.Call(app.MainForm, "SaveProject", fileName);
                 App.Click(app.MainForm, "mnuNew_Click");
+                App.Click(levelEditor, "btnSetGameElevator_Click");
+                Assert.Equal(0, app.GameData.Elevator);
+                App.Paint(app.ShapeEditor, "picHeroShapeEditor_Paint", 122, 242);
 
                 ListBox lstLevels = App.Get<ListBox>(levelEditor, "lstLevels");
                 ListBox lstSoundEffects = App.Get<ListBox>(app.MiscEditor, "lstSoundEffects");
