@@ -382,10 +382,10 @@ namespace Plus4GameEditor
             SoundEffect soundEffect = _gameData.SoundEffects[lstSoundEffects.SelectedIndex];
             SoundEffectItem soundEffectItem = soundEffect.Items[lstSoundEffectItems.SelectedIndex];
 
-            // Convert.ToInt32 throws FormatException on text that is not an integer, such as an
-            // empty pitch or length box.
-            soundEffectItem.Pitch = Convert.ToInt32(txtSoundItemPitch.Text);
-            soundEffectItem.Length = Convert.ToInt32(txtSoundItemLength.Text);
+            // An empty pitch or length box, or one that holds no whole number, keeps the stored
+            // value.
+            soundEffectItem.Pitch = Utils.ToInt32(txtSoundItemPitch.Text, soundEffectItem.Pitch);
+            soundEffectItem.Length = Utils.ToInt32(txtSoundItemLength.Text, soundEffectItem.Length);
             // An empty combo selection stores -1 as the type or volume.
             soundEffectItem.Type = cmbSoundType.SelectedIndex;
             soundEffectItem.Volume = cmbEffectItemVolume.SelectedIndex;
@@ -557,15 +557,15 @@ namespace Plus4GameEditor
 
         private void btnSetHeaderData_Click(object sender, EventArgs e)
         {
-            _gameData.Header.ScorePosX = Convert.ToInt32(txtScoreXPos.Text);
-            _gameData.Header.ScorePosY = Convert.ToInt32(txtScoreYPos.Text);
-            _gameData.Header.KeysPosX = Convert.ToInt32(txtKeysXPos.Text);
-            _gameData.Header.KeysPosY = Convert.ToInt32(txtKeysYPos.Text);
-            _gameData.Header.KeysCount = Convert.ToInt32(txtKeysCount.Text);
-            _gameData.Header.KeysColumnCount = Convert.ToInt32(txtKeysColumnCount.Text);
-            _gameData.Header.MainKeyPartsPosX = Convert.ToInt32(txtMainKeyPartsXPos.Text);
-            _gameData.Header.MainKeyPartsPosY = Convert.ToInt32(txtMainKeyPartsYPos.Text);
-            _gameData.Header.MainKeyPartsColumnCount = Convert.ToInt32(txtMainKeyPartsColumnCount.Text);
+            _gameData.Header.ScorePosX = Utils.ToInt32(txtScoreXPos.Text, _gameData.Header.ScorePosX);
+            _gameData.Header.ScorePosY = Utils.ToInt32(txtScoreYPos.Text, _gameData.Header.ScorePosY);
+            _gameData.Header.KeysPosX = Utils.ToInt32(txtKeysXPos.Text, _gameData.Header.KeysPosX);
+            _gameData.Header.KeysPosY = Utils.ToInt32(txtKeysYPos.Text, _gameData.Header.KeysPosY);
+            _gameData.Header.KeysCount = Utils.ToInt32(txtKeysCount.Text, _gameData.Header.KeysCount);
+            _gameData.Header.KeysColumnCount = Utils.ToInt32(txtKeysColumnCount.Text, _gameData.Header.KeysColumnCount);
+            _gameData.Header.MainKeyPartsPosX = Utils.ToInt32(txtMainKeyPartsXPos.Text, _gameData.Header.MainKeyPartsPosX);
+            _gameData.Header.MainKeyPartsPosY = Utils.ToInt32(txtMainKeyPartsYPos.Text, _gameData.Header.MainKeyPartsPosY);
+            _gameData.Header.MainKeyPartsColumnCount = Utils.ToInt32(txtMainKeyPartsColumnCount.Text, _gameData.Header.MainKeyPartsColumnCount);
             _gameData.Header.CharData = txtHeaderChars.Text;
             _gameData.Header.ColorData = txtHeaderColors.Text;
 
@@ -774,11 +774,11 @@ namespace Plus4GameEditor
 
         private void btnSetMainExitWall_Click(object sender, EventArgs e)
         {
-            _gameData.MainExitWall.LevelNumber = Convert.ToInt32(txtMainExitWallLevel.Text);
-            _gameData.MainExitWall.XPos = Convert.ToInt32(txtMainExitWallXPos.Text);
-            _gameData.MainExitWall.YPos = Convert.ToInt32(txtMainExitWallYPos.Text);
-            _gameData.MainExitWall.XSize = Convert.ToInt32(txtMainExitWallWidth.Text);
-            _gameData.MainExitWall.YSize = Convert.ToInt32(txtMainExitWallHeight.Text);
+            _gameData.MainExitWall.LevelNumber = Utils.ToInt32(txtMainExitWallLevel.Text, _gameData.MainExitWall.LevelNumber);
+            _gameData.MainExitWall.XPos = Utils.ToInt32(txtMainExitWallXPos.Text, _gameData.MainExitWall.XPos);
+            _gameData.MainExitWall.YPos = Utils.ToInt32(txtMainExitWallYPos.Text, _gameData.MainExitWall.YPos);
+            _gameData.MainExitWall.XSize = Utils.ToInt32(txtMainExitWallWidth.Text, _gameData.MainExitWall.XSize);
+            _gameData.MainExitWall.YSize = Utils.ToInt32(txtMainExitWallHeight.Text, _gameData.MainExitWall.YSize);
         }
 
         private void txtMainExitWallLevel_Enter(object sender, EventArgs e)
@@ -838,6 +838,12 @@ namespace Plus4GameEditor
 
         private void btnCreateDump_Click(object sender, EventArgs e)
         {
+            // The dump reads this fixed file; without it a warning is shown instead.
+            if (!System.IO.File.Exists("d:\\filetodump.prg"))
+            {
+                MessageBox.Show("File d:\\filetodump.prg not found", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             byte[] prg = System.IO.File.ReadAllBytes("d:\\filetodump.prg");
 
 

@@ -97,8 +97,9 @@ namespace Plus4GameEditor
                 {
                     // Runs longer than 3 become the triple 255, count, value, so five zeros become
                     // 255, 5, 0. Shorter runs are copied as they stand, because the triple would
-                    // not be shorter.
-                    if (chunk.Count > 3)
+                    // not be shorter, except runs of 255, the triple's marker: one 255 becomes
+                    // 255, 1, 255.
+                    if (chunk.Count > 3 || chunk[0] == 255)
                     {
                         compressedArray.Add(255);
                         compressedArray.Add((byte)chunk.Count);

@@ -38,6 +38,10 @@ namespace Plus4GameEditor.Tests
                 App.Get<ComboBox>(app.MiscEditor, "cmbSoundType").SelectedIndex = 2;
                 App.Get<ComboBox>(app.MiscEditor, "cmbEffectItemVolume").SelectedIndex = 8;
                 App.Press(app.MiscEditor, "btnUpdateSoundEffectItem");
+                // A cleared box or one that holds no number keeps the stored value.
+                Type(app, "txtSoundItemPitch", "");
+                Type(app, "txtSoundItemLength", "x");
+                App.Press(app.MiscEditor, "btnUpdateSoundEffectItem");
                 App.Press(app.MiscEditor, "btnInsertSoundEffectItem");
                 App.Press(app.MiscEditor, "btnNewSoundEffectItem");
 
@@ -104,6 +108,9 @@ namespace Plus4GameEditor.Tests
                 Header header = app.GameData.Header;
                 Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9 }, new[] { header.ScorePosX, header.ScorePosY, header.KeysPosX, header.KeysPosY, header.KeysCount, header.KeysColumnCount, header.MainKeyPartsPosX, header.MainKeyPartsPosY, header.MainKeyPartsColumnCount });
                 Assert.Equal(("1,2", "3,4"), (header.CharData, header.ColorData));
+                Type(app, "txtScoreXPos", "");
+                App.Press(app.MiscEditor, "btnSetHeaderData");
+                Assert.Equal(1, header.ScorePosX);
 
                 Type(app, "txtMainKeyPartsColumnCount", "3");
                 App.Press(app.MiscEditor, "btnSetHeaderData");
@@ -131,6 +138,9 @@ namespace Plus4GameEditor.Tests
                 App.Press(app.MiscEditor, "btnSetMainExitWall");
                 MainExitWall wall = app.GameData.MainExitWall;
                 Assert.Equal((2, 10, 4, 2, 6), (wall.LevelNumber, wall.XPos, wall.YPos, wall.XSize, wall.YSize));
+                Type(app, "txtMainExitWallLevel", "x");
+                App.Press(app.MiscEditor, "btnSetMainExitWall");
+                Assert.Equal(2, wall.LevelNumber);
             }
         }
 
@@ -155,6 +165,9 @@ namespace Plus4GameEditor.Tests
                     File.Delete("d:\\filetodump.prg");
                 }
                 Assert.Equal("\r\n\t.byte $01,$02,$ff", txtFileDump.Text);
+                // Without the file a warning is shown and the dump box is kept.
+                Assert.Equal(new[] { "Warning" }, App.AnswerMessageBoxes(DialogResult.OK, () => App.Press(app.MiscEditor, "btnCreateDump")));
+                Assert.Equal("\r\n\t.byte $01,$02,$ff", txtFileDump.Text);
 
                 App.Press(app.MiscEditor, "btnCreateCharsetDump");
                 Assert.StartsWith("\r\n\t.byte $3c,$66,$6e,$6e,$60,$62,$3c,$00\r\n\t.byte $18,", txtFileDump.Text);
@@ -163,6 +176,11 @@ namespace Plus4GameEditor.Tests
                 // Level 1 fills screen rows 0-1 and level 2 rows 3-24, all with char 32.
                 App.Press(app.MiscEditor, "btnCreateScreenDump");
                 Assert.Equal("\r\n\t.byte $ff,$50,$20,$ff,$28,$00,$ff,$ff,$20,$ff,$ff,$20,$ff,$ff,$20,$ff,$73,$20", txtFileDump.Text);
+                // A single char 255, the run marker, is written as a run of one.
+                app.GameData.Tiles[1].Chars[0] = 255;
+                app.GameData.Levels[2].Tiles[0] = 1;
+                App.Press(app.MiscEditor, "btnCreateScreenDump");
+                Assert.Equal("\r\n\t.byte $ff,$50,$20,$ff,$28,$00,$ff,$01,$ff,$ff,$ff,$20,$ff,$ff,$20,$ff,$ff,$20,$ff,$72\r\n\t.byte $20", txtFileDump.Text);
 
                 App.Press(app.MiscEditor, "btnGenerate");
                 string[] table = App.Get<TextBox>(app.MiscEditor, "textBox1").Text.Split(',');
