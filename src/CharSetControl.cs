@@ -177,7 +177,7 @@ namespace Plus4GameEditor
         /// </summary>
         private void ShowCharSet(Graphics graphics)
         {
-            var cellSize = 3;
+            var pixelSize = 3;
             var selectedRectangle = new Rectangle();
 
             if(_gameData != null)
@@ -186,15 +186,15 @@ namespace Plus4GameEditor
                 int currentColumn = 0;
                 for (int i = 0; i < _gameData.CharSet.Count; i++)
                 {
-                    var x = currentColumn * cellSize * 8 + 1;
-                    var y = currentRow * cellSize * 8 + 1;
+                    var x = currentColumn * pixelSize * 8 + 1;
+                    var y = currentRow * pixelSize * 8 + 1;
                     var currentChar = _gameData.CharSet[i];
-                    currentChar.ShowChar(graphics, x, y, cellSize, Color.White, Color.Black);
+                    currentChar.ShowChar(graphics, x, y, pixelSize, Color.White, Color.Black);
                     if(i == _selectedChar)
                     {
                         // Width and height are 23, not 24, so the red box sits inside the grid
                         // lines, which fall every 24 px starting at offset 1.
-                        selectedRectangle = new Rectangle(currentColumn * cellSize * 8 + 1, currentRow * cellSize * 8 + 1, cellSize * 8 - 1, cellSize * 8 - 1);
+                        selectedRectangle = new Rectangle(currentColumn * pixelSize * 8 + 1, currentRow * pixelSize * 8 + 1, pixelSize * 8 - 1, pixelSize * 8 - 1);
                     }
 
                     currentColumn++;
@@ -208,9 +208,9 @@ namespace Plus4GameEditor
 
             var pen = new Pen(Color.LightGray);
             pen.Width = 1;
-            // From here on cellSize is in screen pixels per character cell: 3 px times 8 pixels
-            // gives 24. It must match the 24 used for hit-testing in picCharSet_MouseDown.
-            cellSize = 24;
+            // cellSize is in screen pixels per character cell: 3 px times 8 pixels gives 24. It
+            // must match the 24 used for hit-testing in picCharSet_MouseDown.
+            var cellSize = 24;
 
             for(int i=0;i<32;i++)
             {

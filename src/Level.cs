@@ -74,13 +74,11 @@ namespace Plus4GameEditor
 
             for (int i = 0; i < _tiles.Length; i++)
             {
-                // Despite the names, y holds the horizontal offset from col and x the vertical
-                // offset from row; they are passed to ShowTile in that order and land correctly.
-                int y = col * pixelSize * 16;
-                int x = row * pixelSize * 16;
+                int x = col * pixelSize * 16;
+                int y = row * pixelSize * 16;
                 int tileNr = _tiles[i];
                 Tile tile = gameData.Tiles[tileNr];
-                tile.ShowTile(graphics, y, x, pixelSize, gameData, gameData.ColorSet[_backColor].RgbColor, showCharType);
+                tile.ShowTile(graphics, x, y, pixelSize, gameData, gameData.ColorSet[_backColor].RgbColor, showCharType);
                 col++;
                 // Wraps after 20 columns, matching the 20*11 layout.
                 if (col == 20)
@@ -168,16 +166,16 @@ namespace Plus4GameEditor
             {
                 if (bob.DirectionType == DirectionType.Horizontal)
                 {
-                    for (int y = bob.X1; y < bob.X2 + 1; y++)
+                    for (int x = bob.X1; x < bob.X2 + 1; x++)
                     {
-                        shape.ShowShape(graphics, y * 8 * pixelSize, bob.Y1 * 8 * pixelSize, pixelSize, gameData.ColorSet[_backColor].RgbColor, gameData.ColorSet[bob.Color].RgbColor);
+                        shape.ShowShape(graphics, x * 8 * pixelSize, bob.Y1 * 8 * pixelSize, pixelSize, gameData.ColorSet[_backColor].RgbColor, gameData.ColorSet[bob.Color].RgbColor);
                     }
                 }
                 else
                 {
-                    for (int x = bob.Y1; x < bob.Y2 + 1; x++)
+                    for (int y = bob.Y1; y < bob.Y2 + 1; y++)
                     {
-                        shape.ShowShape(graphics, bob.X1 * 8 * pixelSize, x * 8 * pixelSize, pixelSize, gameData.ColorSet[_backColor].RgbColor, gameData.ColorSet[bob.Color].RgbColor);
+                        shape.ShowShape(graphics, bob.X1 * 8 * pixelSize, y * 8 * pixelSize, pixelSize, gameData.ColorSet[_backColor].RgbColor, gameData.ColorSet[bob.Color].RgbColor);
                     }
                 }
             }
@@ -214,16 +212,16 @@ namespace Plus4GameEditor
 
                 if (elevator.DirectionType == DirectionType.Horizontal)
                 {
-                    for (int y = elevator.X1; y < elevator.X2 + 1; y++)
+                    for (int x = elevator.X1; x < elevator.X2 + 1; x++)
                     {
-                        shape.ShowShape(graphics, y * 8 * pixelSize, elevator.Y1 * 8 * pixelSize, pixelSize, gameData.ColorSet[_backColor].RgbColor, gameData.ColorSet[_foreColor].RgbColor);
+                        shape.ShowShape(graphics, x * 8 * pixelSize, elevator.Y1 * 8 * pixelSize, pixelSize, gameData.ColorSet[_backColor].RgbColor, gameData.ColorSet[_foreColor].RgbColor);
                     }
                 }
                 else
                 {
-                    for (int x = elevator.Y1; x < elevator.Y2 + 1; x++)
+                    for (int y = elevator.Y1; y < elevator.Y2 + 1; y++)
                     {
-                        shape.ShowShape(graphics, elevator.X1 * 8 * pixelSize, x * 8 * pixelSize, pixelSize, gameData.ColorSet[_backColor].RgbColor, gameData.ColorSet[_foreColor].RgbColor);
+                        shape.ShowShape(graphics, elevator.X1 * 8 * pixelSize, y * 8 * pixelSize, pixelSize, gameData.ColorSet[_backColor].RgbColor, gameData.ColorSet[_foreColor].RgbColor);
                     }
                 }
             }

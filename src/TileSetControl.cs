@@ -206,21 +206,20 @@ namespace Plus4GameEditor
             picTileSet.Refresh();
 
             // Rows are 48 pixels. If the selected row sits above the top visible row, or more than
-            // 17 rows below it, the view is scrolled back to it.
-            int row1 = _selectedTileYPos / 48;
-            int scrollValue = this.VerticalScroll.Value;
-            int row2 = scrollValue / 48;
-            int row3 = row1 - row2;
+            // a page below it, the view is scrolled back to it.
+            int selectedRow = _selectedTileYPos / 48;
+            int topRow = this.VerticalScroll.Value / 48;
+            int rowsBelowTop = selectedRow - topRow;
 
-            if (row3 < 0)
+            if (rowsBelowTop < 0)
             {
                 this.VerticalScroll.Value = _selectedTileYPos;
                 this.AdjustFormScrollbars(true);
             }
-            else if (row3 > 17)
+            else if (rowsBelowTop > pageSize)
             {
-                // 816 is 17 rows of 48 pixels, which puts the selection at the bottom of the view.
-                this.VerticalScroll.Value = _selectedTileYPos - (816);
+                // A page of 48-pixel rows up puts the selection at the bottom of the view.
+                this.VerticalScroll.Value = _selectedTileYPos - pageSize * 48;
                 this.AdjustFormScrollbars(true);
             }
         }
@@ -258,19 +257,19 @@ namespace Plus4GameEditor
 
                 for (int i = 0; i < _gameData.Tiles.Count; i++)
                 {
-                    int y = col * pixelSize * 16;
-                    int x = row * pixelSize * 16;
+                    int x = col * pixelSize * 16;
+                    int y = row * pixelSize * 16;
                     Tile tile = _gameData.Tiles[i];
                     // Tiles are previewed against the selected level's background colour, so
                     // _selectedLevel must be a valid index into Levels.
-                    tile.ShowTile(graphics, y, x, pixelSize, _gameData, _gameData.ColorSet[_gameData.Levels[_selectedLevel].BackColor].RgbColor, false);
+                    tile.ShowTile(graphics, x, y, pixelSize, _gameData, _gameData.ColorSet[_gameData.Levels[_selectedLevel].BackColor].RgbColor, false);
 
                     if (i == _selectedTile)
                     {
                         selectRect = new Rectangle(col * pixelSize * 16 + 1, row * pixelSize * 16 + 1, pixelSize * 16 - 2, pixelSize * 16 - 2);
                         // Only set when i reaches _selectedTile, so a selection beyond Tiles.Count
                         // leaves the previous value in place.
-                        _selectedTileYPos = Convert.ToInt32(row * pixelSize * 16);
+                        _selectedTileYPos = row * pixelSize * 16;
                     }
 
                     col++;
