@@ -127,20 +127,20 @@ namespace Plus4GameEditor
                      x < MapGridCountX;
                      x++)
                 {
-                    e.Graphics.DrawLine(newPen, Convert.ToSingle(LevelImageSizeX * x),
-                        Convert.ToSingle(0),
-                        Convert.ToSingle(LevelImageSizeX * x),
-                        Convert.ToSingle(LevelImageSizeY * MapGridCountY));
+                    e.Graphics.DrawLine(newPen, LevelImageSizeX * x,
+                        0,
+                        LevelImageSizeX * x,
+                        LevelImageSizeY * MapGridCountY);
                 }
 
                 for (var y = 1;
                      y < MapGridCountY;
                      y++)
                 {
-                    e.Graphics.DrawLine(newPen, Convert.ToSingle(0),
-                        Convert.ToSingle(LevelImageSizeY * y),
-                        Convert.ToSingle(LevelImageSizeX * MapGridCountX),
-                        Convert.ToSingle(LevelImageSizeY * y));
+                    e.Graphics.DrawLine(newPen, 0,
+                        LevelImageSizeY * y,
+                        LevelImageSizeX * MapGridCountX,
+                        LevelImageSizeY * y);
                 }
 
                 newPen.Color = Color.Red;
@@ -211,7 +211,7 @@ namespace Plus4GameEditor
             if (_gameData.LevelMaps[cmbMaps.SelectedIndex].Levels[_selectedLevel.X][_selectedLevel.Y] !=
                 cmbLevel.SelectedIndex)
             {
-                var refreshRequired = false;
+                var levelAlreadyPlaced = false;
 
                 // A level may appear only once across all maps; the search stops at the first cell
                 // that already holds it.
@@ -223,24 +223,24 @@ namespace Plus4GameEditor
                         {
                             if (levelMap.Levels[x][y] == cmbLevel.SelectedIndex)
                             {
-                                refreshRequired = true;
+                                levelAlreadyPlaced = true;
                                 break;
                             }
                         }
 
-                        if (refreshRequired)
+                        if (levelAlreadyPlaced)
                         {
                             break;
                         }
                     }
 
-                    if (refreshRequired)
+                    if (levelAlreadyPlaced)
                     {
                         break;
                     }
                 }
 
-                if (refreshRequired)
+                if (levelAlreadyPlaced)
                 {
                     MessageBox.Show("Level is already selected!", "Warning", MessageBoxButtons.OK,
                         MessageBoxIcon.Warning);
