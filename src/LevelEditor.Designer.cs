@@ -116,7 +116,7 @@ namespace Plus4GameEditor
             this.btnStoreBobData = new System.Windows.Forms.Button();
             this.btnAddBobToLevel = new System.Windows.Forms.Button();
             this.btnSetBobColor = new System.Windows.Forms.Button();
-            this.btnDeletBobFromLevel = new System.Windows.Forms.Button();
+            this.btnDeleteBobFromLevel = new System.Windows.Forms.Button();
             this.picBobColor = new System.Windows.Forms.PictureBox();
             this.txtBobX1 = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
@@ -966,7 +966,7 @@ namespace Plus4GameEditor
             this.groupBox1.Controls.Add(this.btnStoreBobData);
             this.groupBox1.Controls.Add(this.btnAddBobToLevel);
             this.groupBox1.Controls.Add(this.btnSetBobColor);
-            this.groupBox1.Controls.Add(this.btnDeletBobFromLevel);
+            this.groupBox1.Controls.Add(this.btnDeleteBobFromLevel);
             this.groupBox1.Controls.Add(this.picBobColor);
             this.groupBox1.Controls.Add(this.txtBobX1);
             this.groupBox1.Controls.Add(this.label6);
@@ -1177,17 +1177,17 @@ namespace Plus4GameEditor
             this.btnSetBobColor.UseVisualStyleBackColor = true;
             this.btnSetBobColor.Click += new System.EventHandler(this.btnSetBobColor_Click);
             // 
-            // btnDeletBobFromLevel
+            // btnDeleteBobFromLevel
             // 
-            this.btnDeletBobFromLevel.Enabled = false;
-            this.btnDeletBobFromLevel.Location = new System.Drawing.Point(223, 197);
-            this.btnDeletBobFromLevel.Name = "btnDeletBobFromLevel";
-            this.btnDeletBobFromLevel.Size = new System.Drawing.Size(62, 23);
-            this.btnDeletBobFromLevel.TabIndex = 3;
-            this.btnDeletBobFromLevel.TabStop = false;
-            this.btnDeletBobFromLevel.Text = "Delete";
-            this.btnDeletBobFromLevel.UseVisualStyleBackColor = true;
-            this.btnDeletBobFromLevel.Click += new System.EventHandler(this.btnDeletBobFromLevel_Click);
+            this.btnDeleteBobFromLevel.Enabled = false;
+            this.btnDeleteBobFromLevel.Location = new System.Drawing.Point(223, 197);
+            this.btnDeleteBobFromLevel.Name = "btnDeleteBobFromLevel";
+            this.btnDeleteBobFromLevel.Size = new System.Drawing.Size(62, 23);
+            this.btnDeleteBobFromLevel.TabIndex = 3;
+            this.btnDeleteBobFromLevel.TabStop = false;
+            this.btnDeleteBobFromLevel.Text = "Delete";
+            this.btnDeleteBobFromLevel.UseVisualStyleBackColor = true;
+            this.btnDeleteBobFromLevel.Click += new System.EventHandler(this.btnDeleteBobFromLevel_Click);
             // 
             // picBobColor
             // 
@@ -1820,7 +1820,7 @@ namespace Plus4GameEditor
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.PictureBox picBobSet;
         private System.Windows.Forms.PictureBox picLevelBobs;
-        private System.Windows.Forms.Button btnDeletBobFromLevel;
+        private System.Windows.Forms.Button btnDeleteBobFromLevel;
         private System.Windows.Forms.Label lblBobX1;
         private System.Windows.Forms.TextBox txtBobX1;
         private System.Windows.Forms.Button btnSetBobColor;

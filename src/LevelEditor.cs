@@ -182,11 +182,11 @@ namespace Plus4GameEditor
             byte b = (byte)(128 >> col);
             if (mouseButton == MouseButtons.Left)
             {
-                character.Bytes[row] = (byte)(((byte)character.Bytes[row]) | b);
+                character.Bytes[row] = (byte)(character.Bytes[row] | b);
             }
             else if (mouseButton == MouseButtons.Right)
             {
-                character.Bytes[row] = (byte)(((byte)character.Bytes[row]) & ~b);
+                character.Bytes[row] = (byte)(character.Bytes[row] & ~b);
             }
             picCharacter.Refresh();
         }
@@ -384,7 +384,7 @@ namespace Plus4GameEditor
 
         private void picPlus4Colors_Paint(object sender, PaintEventArgs e)
         {
-            ShowPlu4Colors(e.Graphics, _selectedColor, true);
+            ShowPlus4Colors(e.Graphics, _selectedColor, true);
         }
 
         private void picPlus4Colors_MouseDown(object sender, MouseEventArgs e)
@@ -397,15 +397,15 @@ namespace Plus4GameEditor
             picPlus4Colors.Refresh();
         }
 
-        private void ShowPlu4Colors(Graphics graphics, int selectedColor, bool showMouseOverColor)
+        private void ShowPlus4Colors(Graphics graphics, int selectedColor, bool showMouseOverColor)
         {
             Pen pen = new Pen(Color.Red);
-            Brush brush = new SolidBrush(Color.Gray);
+            SolidBrush brush = new SolidBrush(Color.Gray);
             for (int r = 0; r < 16; r++)
             {
                 for (int c = 0; c < 8; c++)
                 {
-                    ((SolidBrush)brush).Color = _gameData.ColorSet[r * 8 + c].RgbColor;
+                    brush.Color = _gameData.ColorSet[r * 8 + c].RgbColor;
                     graphics.FillRectangle(brush, c * 32, r * 20, 32, 20);
 
                     if ((r * 8 + c) == selectedColor)
@@ -417,7 +417,7 @@ namespace Plus4GameEditor
 
                     if (showMouseOverColor && (r * 8 + c) == _mouseOverColor)
                     {
-                        ((SolidBrush)brush).Color = Color.Red;
+                        brush.Color = Color.Red;
                         graphics.FillRectangle(brush, c * 32 + 13, r * 20 + 6, 7, 7);
                     }
                 }
@@ -460,8 +460,8 @@ namespace Plus4GameEditor
 
         private void picLevel_Paint(object sender, PaintEventArgs e)
         {
-            // Tab 0 (Tiles) draws the tile grid; any other tab uses grid type 1.
-            GridType gridType = (GridType)(tabTileAndShapes.SelectedIndex == 0 ? 0 : 1);
+            // Tab 0 (Tiles) draws the tile grid; any other tab uses the character grid.
+            GridType gridType = tabTileAndShapes.SelectedIndex == 0 ? GridType.Tile : GridType.Character;
 
             _gameData.Levels[_selectedLevel].ShowLevel(e.Graphics, _gameData, chbShowCharType.Checked);
             // Enemies and elevators are drawn only while the Shapes tab is shown.
@@ -475,12 +475,12 @@ namespace Plus4GameEditor
             {
                 Color backColor = _gameData.ColorSet[_gameData.Levels[_selectedLevel].BackColor].RgbColor;
                 Color foreColor = _gameData.ColorSet[_gameData.Levels[_selectedLevel].ForeColor].RgbColor;
-                int _heroScaleFactor = 3;
+                int heroScaleFactor = 3;
                 // The hero start position is stored in chars. At scale 3 a char is 8 * 3 = 24 px,
                 // so XPos 5 is drawn at x = 120.
-                int XPos = _gameData.Levels[_selectedLevel].HeroStartXPos * 8 * _heroScaleFactor;
-                int YPos = _gameData.Levels[_selectedLevel].HeroStartYPos * 8 * _heroScaleFactor;
-                _gameData.HeroAnimPhases[0].ShowShape(e.Graphics, XPos, YPos, _heroScaleFactor, backColor, foreColor);
+                int xPos = _gameData.Levels[_selectedLevel].HeroStartXPos * 8 * heroScaleFactor;
+                int yPos = _gameData.Levels[_selectedLevel].HeroStartYPos * 8 * heroScaleFactor;
+                _gameData.HeroAnimPhases[0].ShowShape(e.Graphics, xPos, yPos, heroScaleFactor, backColor, foreColor);
             }
 
             _gameData.Levels[_selectedLevel].ShowGrid(e.Graphics, chbShowGrid.Checked, gridType, _selectedTileInLevel);
@@ -505,7 +505,7 @@ namespace Plus4GameEditor
         private void ShowObjectProperties()
         {
             // 8 is the combo Index of the "Door" char type set in SetGameData.
-            int DoorTypeIndex = 8;
+            int doorTypeIndex = 8;
 
             string selfData = "";
             string jumpData = "";
@@ -523,7 +523,7 @@ namespace Plus4GameEditor
                 // after it.
                 for (int i = 0; i < 4; i++)
                 {
-                    if (_gameData.CharTypes[tile.Chars[i]] == DoorTypeIndex) // Door in level data
+                    if (_gameData.CharTypes[tile.Chars[i]] == doorTypeIndex) // Door in level data
                     {
                         // Converts a tile cell and its char slot into a char offset in a 40-column
                         // char grid; each tile row spans two char rows (80 chars). Slots 0 and 1
@@ -961,8 +961,6 @@ namespace Plus4GameEditor
                     Shape shape = _gameData.ShapeSet[_gameData.BobSet[i][0]];
                     shape.ShowShape(e.Graphics, 0, row * 4 * 8, 4);
 
-                    int width = shape.Type == ShapeType.Shape2x1 ? 16 : 8;
-
                     if (row == _selectedBobInFilteredSet)
                     {
                         selectedRectangle = new Rectangle(0, row * 8 * 4, 64, 32);
@@ -1024,7 +1022,7 @@ namespace Plus4GameEditor
                 bob.Y2 = 0;
                 bob.Color = 20;
                 bob.BobSetIndex = _selectedBobInSet;
-                bob.DirectionType = (rbtListEnemyHorizontal.Checked ? DirectionType.Horizontal : DirectionType.Vertical);
+                bob.DirectionType = directionType;
                 _gameData.Levels[_selectedLevel].Bobs.Add(bob);
                 _selectedBobInLevel = _gameData.Levels[_selectedLevel].Bobs.Count - 1;
                 picLevelBobs.Refresh();
@@ -1074,7 +1072,7 @@ namespace Plus4GameEditor
             bool enabled = _gameData.Levels[_selectedLevel].Bobs.Count > 0;
             btnSetBobColor.Enabled = enabled;
             btnStoreBobData.Enabled = enabled;
-            btnDeletBobFromLevel.Enabled = enabled;
+            btnDeleteBobFromLevel.Enabled = enabled;
         }
         private void picLevelBobs_Paint(object sender, PaintEventArgs e)
         {
@@ -1084,7 +1082,7 @@ namespace Plus4GameEditor
             {
                 Bob bob = _gameData.Levels[_selectedLevel].Bobs[i];
                 Shape shape = _gameData.ShapeSet[_gameData.BobSet[bob.BobSetIndex][0]];
-                _gameData.ShapeSet[_gameData.BobSet[bob.BobSetIndex][0]].ShowShape(e.Graphics, 0, i * 8 * 4, 4);
+                shape.ShowShape(e.Graphics, 0, i * 8 * 4, 4);
 
                 if (i == _selectedBobInLevel)
                 {
@@ -1201,7 +1199,7 @@ namespace Plus4GameEditor
 
         private void picColorsToShapes_Paint(object sender, PaintEventArgs e)
         {
-            ShowPlu4Colors(e.Graphics, _selectedColorToShapes, false);
+            ShowPlus4Colors(e.Graphics, _selectedColorToShapes, false);
         }
 
         private void picColorsToShapes_MouseDown(object sender, MouseEventArgs e)
@@ -1226,7 +1224,7 @@ namespace Plus4GameEditor
             picLevel.Refresh();
         }
 
-        private void btnDeletBobFromLevel_Click(object sender, EventArgs e)
+        private void btnDeleteBobFromLevel_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Are you sure?", "Delete enemy", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
@@ -1726,7 +1724,7 @@ namespace Plus4GameEditor
 
             gridPen.Color = Color.Red;
             e.Graphics.DrawRectangle(gridPen, selectedRectangle);
-            SetAnimCharButtpnsEnabled();
+            SetAnimCharButtonsEnabled();
             gridPen.Dispose();
         }
 
@@ -1761,7 +1759,7 @@ namespace Plus4GameEditor
                 // After a delete the first entry is selected.
                 SelectAnimChar(0);
                 picAnimChars.Refresh();
-                SetAnimCharButtpnsEnabled();
+                SetAnimCharButtonsEnabled();
             }
         }
 
@@ -1789,7 +1787,7 @@ namespace Plus4GameEditor
 
             gridPen.Color = Color.Red;
             e.Graphics.DrawRectangle(gridPen, selectedRectangle);
-            SetAnimCharButtpnsEnabled();
+            SetAnimCharButtonsEnabled();
             gridPen.Dispose();
         }
 
@@ -1836,7 +1834,7 @@ namespace Plus4GameEditor
             animChar.CharNum = Utils.ToInt32(txtAnimCharCharNum.Text, animChar.CharNum);
         }
 
-        private void SetAnimCharButtpnsEnabled()
+        private void SetAnimCharButtonsEnabled()
         {
             bool animCharSetEnabled = _gameData.AnimCharSet.Count > 0;
             bool animCharEnabled = _gameData.AnimChars.Count > 0;

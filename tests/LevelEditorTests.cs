@@ -363,7 +363,7 @@ namespace Plus4GameEditor.Tests
                 App.Click(app.LevelEditor, "btnStoreBobData_Click");
                 Assert.Equal(3, stored.X1);
 
-                App.AnswerMessageBoxes(DialogResult.OK, () => App.Click(app.LevelEditor, "btnDeletBobFromLevel_Click"));
+                App.AnswerMessageBoxes(DialogResult.OK, () => App.Click(app.LevelEditor, "btnDeleteBobFromLevel_Click"));
                 Assert.Equal(3, bobs.Count);
                 Assert.DoesNotContain(stored, bobs);
             }
