@@ -830,7 +830,7 @@ namespace Plus4GameEditor
             this.Controls.Add(this.btnGenerate);
             this.Name = "MiscEditor";
             this.Size = new System.Drawing.Size(1228, 644);
-            this.Load += new System.EventHandler(this.Utilities_Load);
+            this.Load += new System.EventHandler(this.MiscEditor_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

@@ -21,7 +21,7 @@ namespace Plus4GameEditor
             SetGameData(gameData);
         }
 
-        private void Utilities_Load(object sender, EventArgs e)
+        private void MiscEditor_Load(object sender, EventArgs e)
         {
 
         }
@@ -124,17 +124,17 @@ namespace Plus4GameEditor
 
             // This builds a sine table. It takes 45 samples of amplitude 34, with a step of 0.067
             // radians between them.
-            double pitchHi = 0.067;
+            double angleStep = 0.067;
             int steps = 45;
 
             int height = 34;
-            double d = pitchHi;
+            double angle = angleStep;
 
             for (int x = 0; x < steps; x++)
             {
-                int value = Convert.ToInt32(Math.Round(Math.Sin(d) * height, MidpointRounding.ToEven));
+                int value = Convert.ToInt32(Math.Round(Math.Sin(angle) * height, MidpointRounding.ToEven));
                 waveData.Add(value);
-                d += pitchHi;
+                angle += angleStep;
             }
 
             int[] orgWaveData = new int[steps];
@@ -150,7 +150,7 @@ namespace Plus4GameEditor
             int prev = 0;
 
             string str = "";
-            string str2 = "";
+            string separator = "";
 
             for (int i = 0; i < steps; i++)
             {
@@ -166,8 +166,8 @@ namespace Plus4GameEditor
                 // it gives 256, which does not fit in a byte.
                 int small = 256 - Math.Abs(orgWaveData[i]);
 
-                str = str + str2 + small.ToString();
-                str2 = ",";
+                str = str + separator + small.ToString();
+                separator = ",";
 
             }
 
@@ -850,7 +850,7 @@ namespace Plus4GameEditor
             StringBuilder sb = new StringBuilder();
 
             string str = "";
-            string str2 = "";
+            string separator = "";
 
             int lineSize = 20;
             
@@ -866,12 +866,12 @@ namespace Plus4GameEditor
                     sb.Append(str);
                     
                     str = "\r\n\t.byte ";
-                    str2 = "";
+                    separator = "";
                     lineSize = 0;
                 }
 
-                str = str + str2 + "$" + prg[i].ToString("x2");
-                str2 = ",";
+                str = str + separator + "$" + prg[i].ToString("x2");
+                separator = ",";
                 lineSize++;
             }
 
@@ -885,7 +885,7 @@ namespace Plus4GameEditor
             StringBuilder sb = new StringBuilder();
 
             string str = "";
-            string str2 = "";
+            string separator = "";
 
             int lineSize = 8;
             
@@ -898,12 +898,12 @@ namespace Plus4GameEditor
                         sb.Append(str);
                         
                         str = "\r\n\t.byte ";
-                        str2 = "";
+                        separator = "";
                         lineSize = 0;
                     }
 
-                    str = str + str2 + "$" + _gameData.CharSet[j].Bytes[i].ToString("x2");
-                    str2 = ",";
+                    str = str + separator + "$" + _gameData.CharSet[j].Bytes[i].ToString("x2");
+                    separator = ",";
                     lineSize++;
                 }
             }
@@ -925,7 +925,7 @@ namespace Plus4GameEditor
             StringBuilder sb = new StringBuilder();
 
             string str = "";
-            string str2 = "";
+            string separator = "";
 
             int actualLineSize = lineSize; 
             
@@ -936,12 +936,12 @@ namespace Plus4GameEditor
                     sb.Append(str);
                     
                     str = "\r\n\t.byte ";
-                    str2 = "";
+                    separator = "";
                     actualLineSize = 0;
                 }
 
-                str = str + str2 + "$" + data[i].ToString("x2");
-                str2 = ",";
+                str = str + separator + "$" + data[i].ToString("x2");
+                separator = ",";
                 actualLineSize++;
             }
 
@@ -1007,25 +1007,24 @@ namespace Plus4GameEditor
 
             List<byte> data = new List<byte>();
 
-            string text1 = "ZORG - THE EVIL AND CRAZY|PROGRAMMER - WAS ALWAYS|JEALOUS OF GAME PROGRAMS;|HE ONLY DEVELOPED BUSINESS|APPLICATIONS. ONE DAY, MAYBE|IT WAS A TUESDAY, HE DECIDED|TO KIDNAP THE HEROES OF THE|GAMES SO THAT NO ONE COULD|PLAY WITH THEM ANYMORE. THE|CRAZY PROGRAMMER TRAPPED THE|HEROES IN RELICS, AND|SCATTERED THEM AROUND THE|CENTRAL SYSTEM. YOUR TASK IS|TO FIND AND SAVE THEM! BUT|BEWARE, YOUR PATH IS|LITTERED WITH LABYRINTHS|AND SCARY CREATURES.";
-            string text2 = "|CREDITS||CODE:|JOHN SAMPLE||MUSIC:|MAX MUSTER||LEVEL DESIGN FROM:|8 BIT SPACE STEAM GAME||RELEASED:|NOVEMBER 2021";
-            string text3 = "|CONTROL|||MOVE LEFT: CRSR LEFT|MOVE RIGHT: CRSR RIGHT|JUMP: SHIFT|OPEN DOOR: CRSR UP OR SPACE|LADDER DOWN: CRSR DOWN|LADDER UP: CRSR UP";
-            string text4 = "I'M SURE YOU CAN DO IT|BECAUSE YOU ARE THE STICK MAN!";
+            string storyText = "ZORG - THE EVIL AND CRAZY|PROGRAMMER - WAS ALWAYS|JEALOUS OF GAME PROGRAMS;|HE ONLY DEVELOPED BUSINESS|APPLICATIONS. ONE DAY, MAYBE|IT WAS A TUESDAY, HE DECIDED|TO KIDNAP THE HEROES OF THE|GAMES SO THAT NO ONE COULD|PLAY WITH THEM ANYMORE. THE|CRAZY PROGRAMMER TRAPPED THE|HEROES IN RELICS, AND|SCATTERED THEM AROUND THE|CENTRAL SYSTEM. YOUR TASK IS|TO FIND AND SAVE THEM! BUT|BEWARE, YOUR PATH IS|LITTERED WITH LABYRINTHS|AND SCARY CREATURES.";
+            string creditsText = "|CREDITS||CODE:|JOHN SAMPLE||MUSIC:|MAX MUSTER||LEVEL DESIGN FROM:|8 BIT SPACE STEAM GAME||RELEASED:|NOVEMBER 2021";
+            string controlsText = "|CONTROL|||MOVE LEFT: CRSR LEFT|MOVE RIGHT: CRSR RIGHT|JUMP: SHIFT|OPEN DOOR: CRSR UP OR SPACE|LADDER DOWN: CRSR DOWN|LADDER UP: CRSR UP";
+            string endText = "I'M SURE YOU CAN DO IT|BECAUSE YOU ARE THE STICK MAN!";
 
             // '|' becomes byte 254, which marks a line break. Any other character must be in the
             // chars table, or the dictionary lookup throws KeyNotFoundException.
-            for (int i = 0; i < text4.Length; i++)
+            for (int i = 0; i < endText.Length; i++)
             {
-                string str1 = text4[i].ToString();
+                string character = endText[i].ToString();
 
-                if (str1 == "|")
+                if (character == "|")
                 {
                     data.Add(254);
                 }
                 else
                 {
-                    byte b1 = chars[str1];
-                    data.Add(b1);
+                    data.Add(chars[character]);
                 }
             }
             
@@ -1045,18 +1044,18 @@ namespace Plus4GameEditor
 
             for (int x = 0; x < 20; x++)
             {
-                Tile tile1 = _gameData.Tiles[level1.Tiles[x]];
+                Tile tile = _gameData.Tiles[level1.Tiles[x]];
 
                 // Each tile covers 2 by 2 chars and a level row has 20 tiles. Tile x starts at
                 // (x/20)*80 + (x%20)*2. Here x < 20, so these tiles fill screen rows 0-1.
                 int pos = (x / 20) * 2 * 40 + (x - ((x / 20) * 20)) * 2;
 
-                scr[pos] = (Byte)tile1.Chars[0];
-                scr[pos + 1] = (Byte)tile1.Chars[1];
+                scr[pos] = (Byte)tile.Chars[0];
+                scr[pos + 1] = (Byte)tile.Chars[1];
                 // The lower two chars of a tile go one screen row down, 40 bytes on from the upper
                 // two.
-                scr[pos + 40] = (Byte)tile1.Chars[2];
-                scr[pos + 41] = (Byte)tile1.Chars[3];
+                scr[pos + 40] = (Byte)tile.Chars[2];
+                scr[pos + 41] = (Byte)tile.Chars[3];
             }
            
 
@@ -1072,13 +1071,6 @@ namespace Plus4GameEditor
                 scr[pos + 1] = (Byte)tile.Chars[1];
                 scr[pos + 40] = (Byte)tile.Chars[2];
                 scr[pos + 41] = (Byte)tile.Chars[3];
-            }
-
-            int x2 = 0;
-
-            while (x2 < 40)
-            {
-                x2++;
             }
 
             byte[] compressedscr = Utils.CompressArray(scr);
