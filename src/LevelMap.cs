@@ -33,8 +33,7 @@ namespace Plus4GameEditor
 
             for (int i = 0; i < 20; i++)
             { 
-                List<int> row = new List<int>();
-                row = new int[20].ToList();
+                List<int> row = new int[20].ToList();
 
                 for (int j = 0; j < 20; j++)
                 {

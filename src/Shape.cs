@@ -14,12 +14,12 @@ namespace Plus4GameEditor
     /// </summary>
     public class Shape
     {
-        private Guid id;
+        private Guid _id;
         private int[] _bytes;
         private ShapeType _type;
 
 
-        public Guid ID { get => id; set => id = value; }
+        public Guid ID { get => _id; set => _id = value; }
         public int[] Bytes { get => _bytes; set => _bytes = value; }
         public ShapeType Type { get => _type; set => _type = value; }
 

@@ -1282,7 +1282,6 @@ namespace Plus4GameEditor
 
         private void button6_Click(object sender, EventArgs e)
         {
-            Shape origShape = _gameData.HeroAnimPhases[_selectedHeroShape];
             for (int n = 0; n < 16; n++)
             {
                 // This shifts every row of the selected hero shape one pixel to the right. The
