@@ -18,7 +18,7 @@ namespace Plus4GameEditor
         private void InitializeComponent()
         {
             this.btnGenerate = new System.Windows.Forms.Button();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txtSineTable = new System.Windows.Forms.TextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnInsertSoundEffectItem = new System.Windows.Forms.Button();
             this.cmbEffectItemVolume = new System.Windows.Forms.ComboBox();
@@ -108,12 +108,12 @@ namespace Plus4GameEditor
             this.btnGenerate.UseVisualStyleBackColor = true;
             this.btnGenerate.Click += new System.EventHandler(this.btnGenerate_Click);
             // 
-            // textBox1
+            // txtSineTable
             // 
-            this.textBox1.Location = new System.Drawing.Point(1004, 58);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(249, 20);
-            this.textBox1.TabIndex = 1;
+            this.txtSineTable.Location = new System.Drawing.Point(1004, 58);
+            this.txtSineTable.Name = "txtSineTable";
+            this.txtSineTable.Size = new System.Drawing.Size(249, 20);
+            this.txtSineTable.TabIndex = 1;
             // 
             // groupBox1
             // 
@@ -826,7 +826,7 @@ namespace Plus4GameEditor
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.txtSineTable);
             this.Controls.Add(this.btnGenerate);
             this.Name = "MiscEditor";
             this.Size = new System.Drawing.Size(1228, 644);
@@ -854,7 +854,7 @@ namespace Plus4GameEditor
         #endregion
 
         private System.Windows.Forms.Button btnGenerate;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox txtSineTable;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.ListBox lstSoundEffects;
         private System.Windows.Forms.Button btnNewSoundEffect;

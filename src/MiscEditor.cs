@@ -171,7 +171,7 @@ namespace Plus4GameEditor
 
             }
 
-            textBox1.Text = str;
+            txtSineTable.Text = str;
 
         }
 

@@ -73,8 +73,8 @@ namespace Plus4GameEditor
             this.btnNewAnimChar = new System.Windows.Forms.Button();
             this.btnAddAnimCharItem = new System.Windows.Forms.Button();
             this.btnDeleteAnimChar = new System.Windows.Forms.Button();
-            this.button6 = new System.Windows.Forms.Button();
-            this.button8 = new System.Windows.Forms.Button();
+            this.btnShiftHeroShapeRight = new System.Windows.Forms.Button();
+            this.btnHeroShapesToJson = new System.Windows.Forms.Button();
             this.pnlPicAnimCharSetContainer = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.picHeroShapes)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picHeroShapeEditor)).BeginInit();
@@ -568,26 +568,26 @@ namespace Plus4GameEditor
             this.btnDeleteAnimChar.UseVisualStyleBackColor = true;
             this.btnDeleteAnimChar.Click += new System.EventHandler(this.btnDeleteAnimChar_Click);
             // 
-            // button6
+            // btnShiftHeroShapeRight
             // 
-            this.button6.Location = new System.Drawing.Point(809, 163);
-            this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(75, 23);
-            this.button6.TabIndex = 38;
-            this.button6.Text = "button6";
-            this.button6.UseVisualStyleBackColor = true;
-            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.btnShiftHeroShapeRight.Location = new System.Drawing.Point(809, 163);
+            this.btnShiftHeroShapeRight.Name = "btnShiftHeroShapeRight";
+            this.btnShiftHeroShapeRight.Size = new System.Drawing.Size(75, 23);
+            this.btnShiftHeroShapeRight.TabIndex = 38;
+            this.btnShiftHeroShapeRight.Text = "button6";
+            this.btnShiftHeroShapeRight.UseVisualStyleBackColor = true;
+            this.btnShiftHeroShapeRight.Click += new System.EventHandler(this.btnShiftHeroShapeRight_Click);
             // 
-            // button8
+            // btnHeroShapesToJson
             // 
-            this.button8.Location = new System.Drawing.Point(811, 190);
-            this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(75, 23);
-            this.button8.TabIndex = 39;
-            this.button8.Text = "button8";
-            this.button8.UseVisualStyleBackColor = true;
-            this.button8.Visible = false;
-            this.button8.Click += new System.EventHandler(this.button8_Click);
+            this.btnHeroShapesToJson.Location = new System.Drawing.Point(811, 190);
+            this.btnHeroShapesToJson.Name = "btnHeroShapesToJson";
+            this.btnHeroShapesToJson.Size = new System.Drawing.Size(75, 23);
+            this.btnHeroShapesToJson.TabIndex = 39;
+            this.btnHeroShapesToJson.Text = "button8";
+            this.btnHeroShapesToJson.UseVisualStyleBackColor = true;
+            this.btnHeroShapesToJson.Visible = false;
+            this.btnHeroShapesToJson.Click += new System.EventHandler(this.btnHeroShapesToJson_Click);
             // 
             // pnlPicAnimCharSetContainer
             // 
@@ -604,8 +604,8 @@ namespace Plus4GameEditor
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.pnlPicAnimCharSetContainer);
-            this.Controls.Add(this.button8);
-            this.Controls.Add(this.button6);
+            this.Controls.Add(this.btnHeroShapesToJson);
+            this.Controls.Add(this.btnShiftHeroShapeRight);
             this.Controls.Add(this.btnDeleteAnimChar);
             this.Controls.Add(this.btnAddAnimCharItem);
             this.Controls.Add(this.btnNewAnimChar);
@@ -727,8 +727,8 @@ namespace Plus4GameEditor
         private System.Windows.Forms.Button btnNewAnimChar;
         private System.Windows.Forms.Button btnAddAnimCharItem;
         private System.Windows.Forms.Button btnDeleteAnimChar;
-        private System.Windows.Forms.Button button6;
-        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.Button btnShiftHeroShapeRight;
+        private System.Windows.Forms.Button btnHeroShapesToJson;
         private System.Windows.Forms.Panel pnlPicAnimCharSetContainer;
     }
 }

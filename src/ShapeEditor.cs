@@ -1280,7 +1280,7 @@ namespace Plus4GameEditor
 
         #endregion
 
-        private void button6_Click(object sender, EventArgs e)
+        private void btnShiftHeroShapeRight_Click(object sender, EventArgs e)
         {
             for (int n = 0; n < 16; n++)
             {
@@ -1292,7 +1292,7 @@ namespace Plus4GameEditor
             picHeroShapeEditor.Refresh();
         }
 
-        private void button8_Click(object sender, EventArgs e)
+        private void btnHeroShapesToJson_Click(object sender, EventArgs e)
         {
             // This serializes the hero shape list to JSON; the result is not used further here.
             string json = JsonConvert.SerializeObject(_gameData.HeroAnimPhases);

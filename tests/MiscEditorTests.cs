@@ -183,7 +183,7 @@ namespace Plus4GameEditor.Tests
                 Assert.Equal("\r\n\t.byte $ff,$50,$20,$ff,$28,$00,$ff,$01,$ff,$ff,$ff,$20,$ff,$ff,$20,$ff,$ff,$20,$ff,$72\r\n\t.byte $20", txtFileDump.Text);
 
                 App.Press(app.MiscEditor, "btnGenerate");
-                string[] table = App.Get<TextBox>(app.MiscEditor, "textBox1").Text.Split(',');
+                string[] table = App.Get<TextBox>(app.MiscEditor, "txtSineTable").Text.Split(',');
                 Assert.Equal(45, table.Length);
                 Assert.Equal(new[] { "254", "251" }, table.Take(2));
                 Assert.Equal("256", table.Last());

@@ -39,9 +39,9 @@ namespace Plus4GameEditor.Tests
                 Pixel(app, "picHeroShapeEditor_MouseDown", MouseButtons.Right, 2, 3);
                 Assert.Equal(0, bytes[3]);
 
-                App.Press(app.ShapeEditor, "button6");
+                App.Press(app.ShapeEditor, "btnShiftHeroShapeRight");
                 Assert.Equal(0x40, bytes[15]);
-                App.Click(app.ShapeEditor, "button8_Click");
+                App.Click(app.ShapeEditor, "btnHeroShapesToJson_Click");
             }
         }
 
